@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -942,6 +943,211 @@ namespace SolviTro
             label244.TabIndex = 15;
             label244.Text = "受付No";
             label244.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        }
+
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void btnKenZip_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtAdress_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void btnDoujyou_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ndSikiMen_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void btnKkyakuPost_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSekou_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnKCopy_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtName_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void txtNameFuri_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSinProDataFolder_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnlstRefresh_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSinProInport_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnExcelDisp_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnRenzokuProcess_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnAddSelectedNodes_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnAddAllNodes_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnPDFInport_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lstExcelFile_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void treeView1_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void btnExcelSearch_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtXlsSearch_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void txtXlsSearch_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void treeView2_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void treeView2_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void listBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void btnPDFDataFolder_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnGMDFolder_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 削除toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 全削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 代理者設計者工事監理者ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ヘルプファイルToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnGMPathCleaar_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
+        }
+
+        private void frmMain_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
+        {
         }
     }
 }
