@@ -1,5 +1,13 @@
+using SolviTro.Module;
+using SolviTro.Modules;
+using OfficeOpenXml;
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SolviTro
@@ -945,80 +953,780 @@ namespace SolviTro
             label244.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         }
 
+        /// <summary>
+        /// マスタ（実行ファイルと同じフォルダ）
+        /// </summary>
+        string _excelBaseFileName = Application.StartupPath + "\\マスタ.xlsx";
+
+        /// <summary>
+        /// 表示中の業務台帳のファイル。新規の間は ""
+        /// </summary>
+        string _excelFileName = "";
+
+        DataTable _dtKokyaku;
+        DataTable _dtSekkei;
+        DataTable _dtSekou;
+
         public frmMain()
         {
             InitializeComponent();
         }
 
-        private void btnKenZip_Click(object sender, EventArgs e)
+        #region 起動・終了
+        private void frmMain_Load(object sender, EventArgs e)
         {
+            // A zero width means no size has been saved under the current settings.
+            if (Properties.Settings.Default.fMainSize.Width == 0)
+            {
+                Properties.Settings.Default.Upgrade();
+            }
+            if (Properties.Settings.Default.fMainSize.Width != 0 && Properties.Settings.Default.fMainSize.Height != 0)
+            {
+                this.WindowState = Properties.Settings.Default.fMainState;
+                // 最小化の状態は戻さない
+                if (this.WindowState == FormWindowState.Minimized)
+                {
+                    this.WindowState = FormWindowState.Normal;
+                }
+                this.Location = Properties.Settings.Default.fMainLocation;
+                this.Size = Properties.Settings.Default.fMainSize;
+            }
+
+            lblTargetGMDFolder.Text = Properties.Settings.Default.SelectedGMDFolderPath;
+            lblTargetFolder.Text = Properties.Settings.Default.SelectedFolderPath;
+            lblTargetPDFFolder.Text = Properties.Settings.Default.SelectedPDFFolderPath;
+
+            Master_Set();
+            GMList_Set();
+            SinProList_Set();
+            PDFList_Set();
+
+            this.KeyPreview = true;
         }
 
-        private void txtAdress_Enter(object sender, EventArgs e)
+        private void frmMain_Shown(object sender, EventArgs e)
         {
+            State_Set("閲覧");
         }
 
-        private void btnDoujyou_Click(object sender, EventArgs e)
+        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            Properties.Settings.Default.fMainState = this.WindowState;
+            if (this.WindowState == FormWindowState.Normal)
+            {
+                Properties.Settings.Default.fMainLocation = this.Location;
+                Properties.Settings.Default.fMainSize = this.Size;
+            }
+            else
+            {
+                Properties.Settings.Default.fMainLocation = this.RestoreBounds.Location;
+                Properties.Settings.Default.fMainSize = this.RestoreBounds.Size;
+            }
+            Properties.Settings.Default.SelectedGMDFolderPath = lblTargetGMDFolder.Text;
+            Properties.Settings.Default.SelectedFolderPath = lblTargetFolder.Text;
+            Properties.Settings.Default.SelectedPDFFolderPath = lblTargetPDFFolder.Text;
+            Properties.Settings.Default.Save();
         }
 
-        private void ndSikiMen_Leave(object sender, EventArgs e)
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.Close();
         }
 
-        private void btnKkyakuPost_Click(object sender, EventArgs e)
+        private void frmMain_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Return)
+            {
+                this.ProcessTabKey(!e.Shift);
+            }
         }
 
+        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter の文字は入力欄に渡さない
+            if (e.KeyChar == 13)
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// 状態（閲覧・新規・修正）の表示とボタンの使用可否
+        /// </summary>
+        private void State_Set(string state)
+        {
+            stLabelState.Text = state;
+            btnNew.Enabled = state == "閲覧";
+            btnCancel.Enabled = state != "閲覧";
+            btnSinProInport.Enabled = state == "新規";
+            btnPDFInport.Enabled = state == "新規";
+        }
+        #endregion
+
+        #region マスタ
+        /// <summary>
+        /// マスタを読み、設計者の氏名を各ドロップダウンに入れる
+        /// </summary>
+        private void Master_Set()
+        {
+            (_dtKokyaku, _dtSekkei, _dtSekou) = KTBookUtility.KakuData_Set(_excelBaseFileName);
+            string[] names = _dtSekkei.AsEnumerable().Select(row => row.Field<string>("SKName")).Where(n => !string.IsNullOrEmpty(n)).ToArray();
+            foreach (ComboBox combo in new[] { cmbKanriSekkei, cmbKInyusya, cmbSoukatu, cmbIsyou, cmbKouzou, combSekkei })
+            {
+                combo.Items.Clear();
+                combo.Items.AddRange(names);
+            }
+        }
+
+        private void 代理者設計者工事監理者ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (frmMaster f = new frmMaster(this, _excelBaseFileName, 1, _dtSekkei, _dtSekou))
+            {
+                f.ShowDialog(this);
+            }
+            Master_Set();
+        }
+
+        /// <summary>
+        /// 施工者ボタン（施工者マスタから転送）と顧客マスタ参照ボタン
+        /// </summary>
         private void btnSekou_Click(object sender, EventArgs e)
         {
+            if (((Button)sender).Name == "btnSekou")
+            {
+                using (frmMaster f = new frmMaster(this, _excelBaseFileName, 2, _dtSekkei, _dtSekou))
+                {
+                    f.ShowDialog(this);
+                }
+            }
+            if (((Button)sender).Name == "btnKkyakuDisp")
+            {
+                DataRow row = _dtKokyaku.AsEnumerable().FirstOrDefault(r => r.Field<string>("KSimei") == txtName.Text.Trim());
+                if (row == null)
+                {
+                    MessageBox.Show(txtName.Text.Trim() + " は顧客マスタに登録されていません。", "確認");
+                    return;
+                }
+                txtNameFuri.Text = row.Field<string>("KFurigana") ?? "";
+                txtYubin.Text = row.Field<string>("KZip") ?? "";
+                txtAdress.Text = row.Field<string>("KAddress") ?? "";
+                txtTell.Text = row.Field<string>("KTell") ?? "";
+            }
+            Master_Set();
         }
 
-        private void btnKCopy_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 建築主を顧客マスタに登録
+        /// </summary>
+        private void btnKkyakuPost_Click(object sender, EventArgs e)
         {
+            string name = txtName.Text.Trim();
+            if (name == "")
+            {
+                MessageBox.Show("建築主の氏名が未入力です。", "未入力エラー");
+                txtName.Focus();
+                return;
+            }
+            if (KtClass.findApp("マスタ.xlsx") == true)
+            {
+                MessageBox.Show(_excelBaseFileName + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
+                return;
+            }
+            if (_dtKokyaku.AsEnumerable().Any(r => r.Field<string>("KSimei") == name))
+            {
+                if (MessageBox.Show(name + "は、すでに登録されています。" + Environment.NewLine + "このまま登録してよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                {
+                    return;
+                }
+            }
+            using (ExcelPackage pck = new ExcelPackage(new FileInfo(_excelBaseFileName)))
+            {
+                ExcelWorksheet myWorksheet = pck.Workbook.Worksheets["顧客"];
+                int targetRow = myWorksheet.Dimension.End.Row + 1;
+                // 見出し行だけの時は 1 から
+                int code = targetRow == 2 ? 1 : int.Parse(myWorksheet.Cells[targetRow - 1, 1].Value.ToString()) + 1;
+                myWorksheet.Cells[targetRow, 1].Value = code;
+                myWorksheet.Cells[targetRow, 2].Value = name;
+                myWorksheet.Cells[targetRow, 3].Value = txtNameFuri.Text.Trim();
+                myWorksheet.Cells[targetRow, 4].Value = txtYubin.Text.Trim();
+                myWorksheet.Cells[targetRow, 5].Value = txtAdress.Text.Trim();
+                myWorksheet.Cells[targetRow, 6].Value = txtTell.Text.Trim();
+                pck.Save();
+            }
+            Master_Set();
+            MessageBox.Show("顧客マスタ登録終了。", "確認");
+        }
+        #endregion
+
+        #region フォルダ・一覧
+        /// <summary>
+        /// フォルダを選ばせ、ラベルと設定に入れる。選ばなければ false
+        /// </summary>
+        private bool Folder_Select(Label label)
+        {
+            using (FolderBrowserDialog fbd = new FolderBrowserDialog())
+            {
+                fbd.ShowNewFolderButton = false;
+                fbd.SelectedPath = label.Text;
+                if (fbd.ShowDialog(this) != DialogResult.OK)
+                {
+                    return false;
+                }
+                label.Text = fbd.SelectedPath;
+            }
+            Properties.Settings.Default.SelectedGMDFolderPath = lblTargetGMDFolder.Text;
+            Properties.Settings.Default.SelectedFolderPath = lblTargetFolder.Text;
+            Properties.Settings.Default.SelectedPDFFolderPath = lblTargetPDFFolder.Text;
+            Properties.Settings.Default.Save();
+            return true;
         }
 
-        private void txtName_Leave(object sender, EventArgs e)
+        private void btnGMDFolder_Click(object sender, EventArgs e)
         {
-        }
-
-        private void txtNameFuri_Enter(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnNew_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnClear_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSave_Click(object sender, EventArgs e)
-        {
+            if (Folder_Select(lblTargetGMDFolder))
+            {
+                GMList_Set();
+            }
         }
 
         private void btnSinProDataFolder_Click(object sender, EventArgs e)
         {
+            if (Folder_Select(lblTargetFolder))
+            {
+                SinProList_Set();
+            }
+        }
+
+        private void btnPDFDataFolder_Click(object sender, EventArgs e)
+        {
+            if (Folder_Select(lblTargetPDFFolder))
+            {
+                PDFList_Set();
+            }
+        }
+
+        /// <summary>
+        /// 申プロデータフォルダのクリア（btnGMPathCleaar）と PDF データフォルダのクリア（btnPDFathCleaar）
+        /// </summary>
+        private void btnGMPathCleaar_Click(object sender, EventArgs e)
+        {
+            if (((Button)sender).Name == "btnGMPathCleaar")
+            {
+                lblTargetFolder.Text = "";
+                Properties.Settings.Default.SelectedFolderPath = "";
+                treeView1.Nodes.Clear();
+            }
+            if (((Button)sender).Name == "btnPDFathCleaar")
+            {
+                lblTargetPDFFolder.Text = "";
+                Properties.Settings.Default.SelectedPDFFolderPath = "";
+                treeView2.Nodes.Clear();
+            }
+            Properties.Settings.Default.Save();
+        }
+
+        /// <summary>
+        /// 業務台帳フォルダの Excel ファイルの一覧
+        /// </summary>
+        private void GMList_Set()
+        {
+            lstExcelFile.Items.Clear();
+            if (Directory.Exists(lblTargetGMDFolder.Text))
+            {
+                lstExcelFile.Items.AddRange(Directory.GetFiles(lblTargetGMDFolder.Text, "*.xlsx").Select(Path.GetFileName).OrderBy(n => n).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// 申プロデータフォルダの、共通データ.xml を持つフォルダの一覧
+        /// </summary>
+        private void SinProList_Set()
+        {
+            treeView1.Nodes.Clear();
+            if (Directory.Exists(lblTargetFolder.Text))
+            {
+                foreach (string dir in Directory.GetDirectories(lblTargetFolder.Text, "*", SearchOption.AllDirectories).OrderBy(d => d))
+                {
+                    if (File.Exists(Path.Combine(dir, "共通データ.xml")))
+                    {
+                        treeView1.Nodes.Add(new TreeNode(dir.Substring(lblTargetFolder.Text.TrimEnd('\\', '/').Length + 1)) { Tag = dir });
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// PDF データフォルダの PDF ファイルの一覧
+        /// </summary>
+        private void PDFList_Set()
+        {
+            treeView2.Nodes.Clear();
+            if (Directory.Exists(lblTargetPDFFolder.Text))
+            {
+                foreach (string file in Directory.GetFiles(lblTargetPDFFolder.Text, "*.pdf").OrderBy(f => f))
+                {
+                    treeView2.Nodes.Add(new TreeNode(Path.GetFileName(file)) { Tag = file });
+                }
+            }
         }
 
         private void btnlstRefresh_Click(object sender, EventArgs e)
         {
+            switch (((Button)sender).Name)
+            {
+                case "btnlstRefresh":
+                    GMList_Set();
+                    break;
+                case "btnSinProtRefresh":
+                    SinProList_Set();
+                    break;
+                case "btnPDFRefresh":
+                    PDFList_Set();
+                    break;
+            }
         }
 
-        private void btnSinProInport_Click(object sender, EventArgs e)
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            switch (tabControl1.SelectedIndex)
+            {
+                case 0:
+                    GMList_Set();
+                    break;
+                case 1:
+                    SinProList_Set();
+                    break;
+                case 2:
+                    PDFList_Set();
+                    break;
+            }
+        }
+        #endregion
+
+        #region ヘルプ
+        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Application.ProductName + Environment.NewLine + "Version " + Application.ProductVersion, "バージョン情報");
+        }
+
+        private void ヘルプファイルToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string path = Application.StartupPath + "\\help.html";
+            if (!File.Exists(path))
+            {
+                MessageBox.Show(path + Environment.NewLine + "ヘルプファイルが見つかりません。", "確認");
+                return;
+            }
+            try
+            {
+                Process.Start(path);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("ヘルプファイルを開けません: " + ex.Message, "エラー");
+            }
+        }
+        #endregion
+
+        #region 業務台帳
+        /// <summary>
+        /// 業務台帳の入力項目（tabGyoumu の TextBox・ComboBox・NumericUpDown・CheckBox・RadioButton・日付）
+        /// </summary>
+        private IEnumerable<Control> Inputs(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is TextBox || child is ComboBox || child is NumericUpDown || child is CheckBox || child is RadioButton || child is NullableDateTimePicker)
+                {
+                    yield return child;
+                }
+                else if (child.HasChildren)
+                {
+                    foreach (Control c in Inputs(child))
+                    {
+                        yield return c;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 入力項目をすべてクリア
+        /// </summary>
+        private void Form_Clear()
+        {
+            KtClass.ClearTextBox(tabGyoumu);
+            KTBookUtility.ClearNumericUpDown(tabGyoumu);
+            foreach (Control c in Inputs(tabGyoumu))
+            {
+                if (c is CheckBox)
+                {
+                    ((CheckBox)c).Checked = false;
+                }
+                else if (c is RadioButton)
+                {
+                    ((RadioButton)c).Checked = false;
+                }
+                else if (c is NullableDateTimePicker)
+                {
+                    ((NullableDateTimePicker)c).Value = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 業務台帳を書き出す。シート「業務台帳」の1行目に項目名、2行目に値
+        /// </summary>
+        private void Ledger_Write(string path)
+        {
+            using (ExcelPackage pck = new ExcelPackage())
+            {
+                ExcelWorksheet ws = pck.Workbook.Worksheets.Add("業務台帳");
+                int col = 1;
+                foreach (Control c in Inputs(tabGyoumu))
+                {
+                    ws.Cells[1, col].Value = c.Name;
+                    if (c is NumericUpDown)
+                    {
+                        ws.Cells[2, col].Value = ((NumericUpDown)c).Value;
+                    }
+                    else if (c is CheckBox)
+                    {
+                        ws.Cells[2, col].Value = ((CheckBox)c).Checked;
+                    }
+                    else if (c is RadioButton)
+                    {
+                        ws.Cells[2, col].Value = ((RadioButton)c).Checked;
+                    }
+                    else if (c is NullableDateTimePicker)
+                    {
+                        DateTime? day = ((NullableDateTimePicker)c).Value;
+                        if (day != null)
+                        {
+                            ws.Cells[2, col].Value = day.Value.Date;
+                            ws.Cells[2, col].Style.Numberformat.Format = "yyyy/mm/dd";
+                        }
+                    }
+                    else
+                    {
+                        ws.Cells[2, col].Value = c.Text;
+                    }
+                    col++;
+                }
+                pck.SaveAs(new FileInfo(path));
+            }
+        }
+
+        /// <summary>
+        /// 業務台帳を読み込む。フォームにない項目名は飛ばす
+        /// </summary>
+        private void Ledger_Read(string path)
+        {
+            Form_Clear();
+            using (ExcelPackage pck = new ExcelPackage(new FileInfo(path)))
+            {
+                ExcelWorksheet ws = pck.Workbook.Worksheets["業務台帳"];
+                for (int col = 1; col <= EPPlusUtility.GetLastColumn(ws, 1); col++)
+                {
+                    Control[] found = tabGyoumu.Controls.Find(ws.Cells[1, col].Text, true);
+                    if (found.Length == 0)
+                    {
+                        continue;
+                    }
+                    Control c = found[0];
+                    ExcelRange cell = ws.Cells[2, col];
+                    if (c is NumericUpDown)
+                    {
+                        ((NumericUpDown)c).Value = cell.Value == null ? 0 : cell.GetValue<decimal>();
+                    }
+                    else if (c is CheckBox)
+                    {
+                        ((CheckBox)c).Checked = cell.GetValue<bool>();
+                    }
+                    else if (c is RadioButton)
+                    {
+                        ((RadioButton)c).Checked = cell.GetValue<bool>();
+                    }
+                    else if (c is NullableDateTimePicker)
+                    {
+                        ((NullableDateTimePicker)c).Value = cell.Value == null ? (DateTime?)null : cell.GetValue<DateTime>();
+                    }
+                    else
+                    {
+                        c.Text = cell.Text;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 新しい業務台帳を業務台帳フォルダに「件名.xlsx」で保存する。保存したファイル、保存しなければ ""
+        /// </summary>
+        private string NewLedger_Save(string name)
+        {
+            string path = Path.Combine(lblTargetGMDFolder.Text, name + ".xlsx");
+            if (KtClass.findApp(Path.GetFileName(path)) == true)
+            {
+                MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
+                return "";
+            }
+            Ledger_Write(path);
+            return path;
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            Form_Clear();
+            _excelFileName = "";
+            stLabelExcelName.Text = "";
+            State_Set("新規");
+            txtKenmei.Focus();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Form_Clear();
+            _excelFileName = "";
+            stLabelExcelName.Text = "";
+            State_Set("閲覧");
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            Form_Clear();
+        }
+
+        /// <summary>
+        /// 保存（btnSave）と名前を付けて保存（btnSaveAs）
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Directory.Exists(lblTargetGMDFolder.Text))
+            {
+                MessageBox.Show("業務台帳フォルダを指定して下さい。", "確認");
+                return;
+            }
+            string path;
+            if (((Button)sender).Name == "btnSaveAs")
+            {
+                using (SaveFileDialog sfd = new SaveFileDialog())
+                {
+                    sfd.InitialDirectory = lblTargetGMDFolder.Text;
+                    sfd.FileName = txtKenmei.Text.Trim() + ".xlsx";
+                    sfd.Filter = "Excel ファイル (*.xlsx)|*.xlsx";
+                    if (sfd.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    path = sfd.FileName;
+                }
+                if (KtClass.findApp(Path.GetFileName(path)) == true)
+                {
+                    MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
+                    return;
+                }
+                Ledger_Write(path);
+            }
+            else if (_excelFileName != "")
+            {
+                path = _excelFileName;
+                if (KtClass.findApp(Path.GetFileName(path)) == true)
+                {
+                    MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
+                    return;
+                }
+                Ledger_Write(path);
+            }
+            else
+            {
+                if (txtKenmei.Text.Trim() == "")
+                {
+                    MessageBox.Show("件名が未入力です。", "未入力エラー");
+                    txtKenmei.Focus();
+                    return;
+                }
+                path = NewLedger_Save(txtKenmei.Text.Trim());
+                if (path == "")
+                {
+                    return;
+                }
+            }
+            _excelFileName = path;
+            stLabelExcelName.Text = path;
+            State_Set("修正");
+            GMList_Set();
+            lstExcelFile.SelectedItem = Path.GetFileName(path);
+        }
+
+        private void lstExcelFile_DoubleClick(object sender, EventArgs e)
+        {
+            if (lstExcelFile.SelectedItem == null)
+            {
+                return;
+            }
+            string path = Path.Combine(lblTargetGMDFolder.Text, lstExcelFile.SelectedItem.ToString());
+            Ledger_Read(path);
+            _excelFileName = path;
+            stLabelExcelName.Text = path;
+            State_Set("修正");
         }
 
         private void btnExcelDisp_Click(object sender, EventArgs e)
+        {
+            lstExcelFile_DoubleClick(sender, e);
+        }
+
+        /// <summary>
+        /// 先頭一致で業務台帳を検索
+        /// </summary>
+        private void btnExcelSearch_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < lstExcelFile.Items.Count; i++)
+            {
+                if (lstExcelFile.Items[i].ToString().StartsWith(txtXlsSearch.Text))
+                {
+                    lstExcelFile.SelectedIndex = i;
+                    return;
+                }
+            }
+            MessageBox.Show(txtXlsSearch.Text + " で始まる業務台帳はありません。", "確認");
+        }
+
+        private void txtXlsSearch_Enter(object sender, EventArgs e)
+        {
+            txtXlsSearch.BackColor = Color.LightYellow;
+            txtXlsSearch.SelectAll();
+        }
+
+        private void txtXlsSearch_Leave(object sender, EventArgs e)
+        {
+            txtXlsSearch.BackColor = SystemColors.Window;
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (_excelFileName == "")
+            {
+                MessageBox.Show("削除する業務台帳が表示されていません。", "確認");
+                return;
+            }
+            if (MessageBox.Show(_excelFileName + Environment.NewLine + "を削除しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            {
+                File.Delete(_excelFileName);
+                btnCancel_Click(sender, e);
+                GMList_Set();
+            }
+        }
+        #endregion
+
+        #region 入力の補助
+        /// <summary>
+        /// 建築主を契約の相手方にコピー
+        /// </summary>
+        private void btnKCopy_Click(object sender, EventArgs e)
+        {
+            txtName2.Text = txtName.Text;
+            txtNameFuri2.Text = txtNameFuri.Text;
+            txtYubin2.Text = txtYubin.Text;
+            txtAdress2.Text = txtAdress.Text;
+            txtTell2.Text = txtTell.Text;
+        }
+
+        /// <summary>
+        /// 建築主の住所を敷地にコピー
+        /// </summary>
+        private void btnDoujyou_Click(object sender, EventArgs e)
+        {
+            txtSikiZip.Text = txtYubin.Text;
+            txtJyukyo.Text = txtAdress.Text;
+        }
+
+        /// <summary>
+        /// 〒ボタン：郵便番号から住所
+        /// </summary>
+        private void btnKenZip_Click(object sender, EventArgs e)
+        {
+            TextBox zip;
+            TextBox address;
+            switch (((Button)sender).Name)
+            {
+                case "btnKenZip":
+                    zip = txtYubin; address = txtAdress;
+                    break;
+                case "btnKeiyakuZip":
+                    zip = txtYubin2; address = txtAdress2;
+                    break;
+                case "btnItakuZip":
+                    zip = txtItakuZip; address = txtItakuAdress;
+                    break;
+                case "btnSikiZip":
+                    zip = txtSikiZip; address = txtJyukyo;
+                    break;
+                default:
+                    return;
+            }
+            if (string.IsNullOrEmpty(zip.Text))
+            {
+                return;
+            }
+            ClsPostalCsv jushoInfo = new ClsPostalCsv(zip.Text.Replace("-", ""));
+            address.Text = jushoInfo.str全住所;
+            address.Focus();
+            address.Select(address.Text.Length, 0);
+        }
+
+        /// <summary>
+        /// 氏名からふりがな
+        /// </summary>
+        private void txtName_Leave(object sender, EventArgs e)
+        {
+            if (((TextBox)sender).Name == "txtName")
+            {
+                txtNameFuri.Text = MyUtility.GetHiraKan(txtName.Text.Trim(), true);
+            }
+            if (((TextBox)sender).Name == "txtName2")
+            {
+                txtNameFuri2.Text = MyUtility.GetHiraKan(txtName2.Text.Trim(), true);
+            }
+        }
+
+        private void txtAdress_Enter(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Select(((TextBox)sender).Text.Length, 0);
+        }
+
+        private void txtNameFuri_Enter(object sender, EventArgs e)
+        {
+            ((TextBox)sender).Select(((TextBox)sender).Text.Length, 0);
+        }
+
+        /// <summary>
+        /// 敷地面積（㎡）を坪に
+        /// </summary>
+        private void ndSikiMen_Leave(object sender, EventArgs e)
+        {
+            ndSikiTubo.Value = Math.Round(ndSikiMen.Value * 0.3025m, 2);
+        }
+        #endregion
+
+        //@@TODO
+        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 削除toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 全削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void listBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void btnSinProInport_Click(object sender, EventArgs e)
         {
         }
 
@@ -1050,27 +1758,11 @@ namespace SolviTro
         {
         }
 
-        private void lstExcelFile_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
         }
 
         private void treeView1_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void btnExcelSearch_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void txtXlsSearch_Enter(object sender, EventArgs e)
-        {
-        }
-
-        private void txtXlsSearch_Leave(object sender, EventArgs e)
         {
         }
 
@@ -1082,72 +1774,5 @@ namespace SolviTro
         {
         }
 
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void listBox1_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void btnPDFDataFolder_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGMDFolder_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void 削除toolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void 全削除ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void 代理者設計者工事監理者ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ヘルプファイルToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGMPathCleaar_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
-        {
-        }
-
-        private void frmMain_Load(object sender, EventArgs e)
-        {
-        }
-
-        private void frmMain_Shown(object sender, EventArgs e)
-        {
-        }
-
-        private void frmMain_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
     }
 }

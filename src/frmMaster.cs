@@ -724,7 +724,7 @@ namespace SolviTro
                         MessageBox.Show("削除終了。");
                     }
                 }
-                (DataTable _dtKokyaku, DataTable _dtSekkei, DataTable _dtSekou) = KTBookUtility.KakuData_Set(_excelBaseFileName);
+                (_dtKokyaku, _dtSekkei, _dtSekou) = KTBookUtility.KakuData_Set(_excelBaseFileName);
                 dataGridView1.DataSource = _dtSekkei;
                 dataGridView2.DataSource = _dtSekou;
             }
@@ -849,12 +849,12 @@ namespace SolviTro
                         // A new entry goes one row below the used range. Its code is the value in
                         // column 1 of the current last row plus one. For example, if End.Row is 5
                         // and cell A5 holds "4", the new row 6 gets code "5". When only the header
-                        // row exists, TargetRow is 2 and the seed "1" is incremented, so the first
-                        // code is "2".
+                        // row exists, TargetRow is 2 and the seed "0" is incremented, so the first
+                        // code is "1" on row 2, as 削除 (row = code + 1) expects.
                         TargetRow = myDimension.End.Row + 1;
                         if (TargetRow == 2)
                         {
-                            strB = "1";
+                            strB = "0";
                         }
                         else
                         {
@@ -923,7 +923,7 @@ namespace SolviTro
                         TargetRow = myDimension.End.Row + 1;
                         if (TargetRow == 2)
                         {
-                            strB = "1";
+                            strB = "0";
                         }
                         else
                         {
@@ -974,7 +974,7 @@ namespace SolviTro
                 // states.
                 stLabel.Text = "閲覧";
 
-                (DataTable _dtKokyaku, DataTable _dtSekkei, DataTable _dtSekou) = KTBookUtility.KakuData_Set(_excelBaseFileName);
+                (_dtKokyaku, _dtSekkei, _dtSekou) = KTBookUtility.KakuData_Set(_excelBaseFileName);
                 dataGridView1.DataSource = _dtSekkei;
                 dataGridView2.DataSource = _dtSekou;
 
@@ -1022,7 +1022,7 @@ namespace SolviTro
                 iCnt = myDimension.End.Row + 1;
                 if (iCnt == 2)
                 {
-                    strB = "1";
+                    strB = "0";
                 }
                 else
                 {
@@ -1032,11 +1032,11 @@ namespace SolviTro
                 iB = iB + 1;
 
                 myWorksheet.Cells[iCnt, 1].Value = iB;
-                myWorksheet.Cells[iCnt, 2].Value = txtKSNameG.Text.Trim();
+                myWorksheet.Cells[iCnt, 2].Value = txtKSName.Text.Trim();
                 myWorksheet.Cells[iCnt, 3].Value = txtSFurigana.Text.Trim();
                 myWorksheet.Cells[iCnt, 4].Value = txtKSKenmei.Text.Trim();
                 myWorksheet.Cells[iCnt, 5].Value = txtKSNo.Text.Trim();
-                myWorksheet.Cells[iCnt, 6].Value = txtKSName.Text.Trim();
+                myWorksheet.Cells[iCnt, 6].Value = txtKSNameG.Text.Trim();
                 myWorksheet.Cells[iCnt, 7].Value = txtKSZip.Text.Trim();
                 myWorksheet.Cells[iCnt, 8].Value = txtKSAdress.Text.Trim();
                 myWorksheet.Cells[iCnt, 9].Value = txtKSTell.Text.Trim();
@@ -1189,7 +1189,7 @@ namespace SolviTro
                     TargetRow = myDimension.End.Row + 1;
                     if (TargetRow == 2)
                     {
-                        strB = "1";
+                        strB = "0";
                     }
                     else
                     {
@@ -1325,7 +1325,7 @@ namespace SolviTro
                     TargetRow = myDimension.End.Row + 1;
                     if (TargetRow == 2)
                     {
-                        strB = "1";
+                        strB = "0";
                     }
                     else
                     {

@@ -545,7 +545,7 @@ namespace SolviTro.Module
 
             try
             {
-                ifeLanguage = Activator.CreateInstance(Type.GetTypeFromProgID("MSIME.Japan")) as MyUtility.IFELanguage;
+                ifeLanguage = Interaction.CreateObject("MSIME.Japan") as MyUtility.IFELanguage;
 
                 if (Dochi)
                 {

@@ -20,7 +20,8 @@ namespace SolviTro.Modules
                 {
                     ClearTextBox(_child);
                 }
-                if (_child is TextBox)
+                // 読取専用の欄と、Tag が "1" の固定の見出し（地下1 など）は入力欄ではない
+                if (_child is TextBox && !((TextBox)_child).ReadOnly && !"1".Equals(_child.Tag))
                 {
                     ((TextBox)_child).Text = "";
                 }
