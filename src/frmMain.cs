@@ -1710,35 +1710,225 @@ namespace SolviTro
         #endregion
 
         //@@TODO
-        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
+        #region 申プロデータ
+        /// <summary>
+        /// 申プロの 共通データ.xml の要素の文字。なければ ""
+        /// </summary>
+        private static string XmlText(System.Xml.XmlDocument xmlDoc, string xPath, int index = 0)
         {
+            System.Xml.XmlNodeList nodes = xmlDoc.SelectNodes(xPath);
+            return nodes.Count > index ? nodes[index].InnerText.Trim() : "";
         }
 
-        private void 削除toolStripMenuItem1_Click(object sender, EventArgs e)
+        private static decimal XmlNumber(System.Xml.XmlDocument xmlDoc, string xPath)
         {
+            return KTBookUtility.ConvertToDecimal(XmlText(xmlDoc, xPath).Replace(",", ""));
         }
 
-        private void 全削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 申プロの 共通データ.xml を、申プロ等より取得する入力項目（WhiteSmoke の欄）に読み込む
+        /// </summary>
+        private void Sinpro_Read(string xmlFilePath)
         {
+            System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+            xmlDoc.XmlResolver = null;
+            xmlDoc.Load(xmlFilePath);
+
+            txtName.Text = XmlText(xmlDoc, "//建築主/氏名");
+            txtNameFuri.Text = XmlText(xmlDoc, "//建築主/氏名のフリガナ");
+            txtYubin.Text = XmlText(xmlDoc, "//建築主/郵便番号");
+            txtAdress.Text = XmlText(xmlDoc, "//建築主/所在地");
+            txtTell.Text = XmlText(xmlDoc, "//建築主/電話番号");
+            txtKenmei.Text = XmlText(xmlDoc, "//建築物の名称又は工事名");
+            cmbKanriSekkei.Text = XmlText(xmlDoc, "//工事監理者/氏名");
+            cmbKInyusya.Text = cmbKanriSekkei.Text;
+
+            txtChimei.Text = XmlText(xmlDoc, "//敷地/地名地番");
+            txtJyukyo.Text = XmlText(xmlDoc, "//敷地/住居表示");
+            txtYouto1.Text = XmlText(xmlDoc, "//敷地/用途地域", 0);
+            txtYouto2.Text = XmlText(xmlDoc, "//敷地/用途地域", 1);
+            string bouka = XmlText(xmlDoc, "//敷地/防火地域");
+            chkBK2.Checked = bouka.Contains("準防火");
+            chkBK1.Checked = bouka.Contains("防火") && !chkBK2.Checked;
+            chkBK3.Checked = bouka.Contains("指定");
+            txtEtcChiki11.Text = XmlText(xmlDoc, "//敷地/その他の区域", 0);
+            txtEtcChiki12.Text = XmlText(xmlDoc, "//敷地/その他の区域", 1);
+            ndLoadMen11.Value = XmlNumber(xmlDoc, "//敷地/道路幅員");
+            ndSikiMen.Value = XmlNumber(xmlDoc, "//敷地/敷地面積");
+            ndSikiMenSum.Value = XmlNumber(xmlDoc, "//敷地/敷地面積合計");
+            ndSikiMen_Leave(ndSikiMen, EventArgs.Empty);
+            ndKenpei1.Value = XmlNumber(xmlDoc, "//敷地/建蔽率");
+            ndYouseki1.Value = XmlNumber(xmlDoc, "//敷地/容積率");
+
+            txtYouto.Text = XmlText(xmlDoc, "//建築物/主要用途");
+            string kouzou = XmlText(xmlDoc, "//建築物/構造");
+            txtKozou.Text = kouzou;
+            chkSRC.Checked = kouzou.Contains("鉄骨鉄筋コンクリート");
+            chkRC.Checked = kouzou.Contains("鉄筋コンクリート") && !chkSRC.Checked;
+            chkS.Checked = kouzou.Contains("鉄骨") && !chkSRC.Checked;
+            chkW.Checked = kouzou.Contains("木造");
+            chkCB.Checked = kouzou.Contains("ブロック");
+            string syubetu = XmlText(xmlDoc, "//建築物/工事種別");
+            chkNew.Checked = syubetu.Contains("新築");
+            chkZou.Checked = syubetu.Contains("増築");
+            chkKai.Checked = syubetu.Contains("改築");
+            chkIten.Checked = syubetu.Contains("移転");
+            chkYouHen.Checked = syubetu.Contains("用途変更");
+            chkDaiEdit.Checked = syubetu.Contains("大規模の修繕");
+            chkDaiMoyou.Checked = syubetu.Contains("大規模の模様替");
+            txtChijyou.Text = XmlText(xmlDoc, "//建築物/階数_地上");
+            txtChika.Text = XmlText(xmlDoc, "//建築物/階数_地下");
+            ndKenmen.Value = XmlNumber(xmlDoc, "//建築物/建築面積");
+            ndKenpei.Value = XmlNumber(xmlDoc, "//建築物/建蔽率");
+            ndNobemen.Value = XmlNumber(xmlDoc, "//建築物/延べ面積");
+            ndYouseki.Value = XmlNumber(xmlDoc, "//建築物/容積率");
+            txtKakuninName.Text = XmlText(xmlDoc, "//確認/確認検査機関");
+
+            // 階別の床面積は、データの順に txtF1・ndF1 から
+            int order = 1;
+            foreach (System.Xml.XmlNode floor in xmlDoc.SelectNodes("//建築物/床面積"))
+            {
+                TextBox txtFloor = KTBookUtility.FindTextBoxByOrder(groupBox11, order);
+                NumericUpDown ndFloor = KTBookUtility.FindNDownByOrder(groupBox11, order);
+                if (txtFloor == null || ndFloor == null)
+                {
+                    break;
+                }
+                txtFloor.Text = floor.Attributes["階"]?.Value ?? "";
+                ndFloor.Value = KTBookUtility.ConvertToDecimal(floor.InnerText.Trim().Replace(",", ""));
+                order++;
+            }
         }
 
-        private void listBox1_MouseDown(object sender, MouseEventArgs e)
+        /// <summary>
+        /// 新規の時だけ、選んだ申プロデータを読み込む
+        /// </summary>
+        private void Sinpro_Import(TreeNode node)
         {
+            if (node == null)
+            {
+                return;
+            }
+            if (stLabelState.Text != "新規")
+            {
+                MessageBox.Show("新規ボタンをクリックしてから読み込んで下さい。", "確認");
+                return;
+            }
+            try
+            {
+                Sinpro_Read(Path.Combine((string)node.Tag, "共通データ.xml"));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("エラー: " + ex.Message, "申プロ読込");
+            }
+        }
+
+        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            textBox3.Text = File.ReadAllText(Path.Combine((string)e.Node.Tag, "共通データ.xml"));
+        }
+
+        private void treeView1_DoubleClick(object sender, EventArgs e)
+        {
+            Sinpro_Import(treeView1.SelectedNode);
         }
 
         private void btnSinProInport_Click(object sender, EventArgs e)
         {
-        }
-
-        private void btnRenzokuProcess_Click(object sender, EventArgs e)
-        {
+            Sinpro_Import(treeView1.SelectedNode);
         }
 
         private void btnAddSelectedNodes_Click(object sender, EventArgs e)
         {
+            if (treeView1.SelectedNode != null && !listBox1.Items.Contains(treeView1.SelectedNode.Text))
+            {
+                listBox1.Items.Add(treeView1.SelectedNode.Text);
+            }
         }
 
         private void btnAddAllNodes_Click(object sender, EventArgs e)
+        {
+            foreach (TreeNode node in treeView1.Nodes)
+            {
+                if (!listBox1.Items.Contains(node.Text))
+                {
+                    listBox1.Items.Add(node.Text);
+                }
+            }
+        }
+
+        private void listBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                int index = listBox1.IndexFromPoint(e.Location);
+                if (index >= 0)
+                {
+                    listBox1.SelectedIndex = index;
+                }
+                contextMenuStrip1.Show(listBox1, e.Location);
+            }
+        }
+
+        private void 削除toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (listBox1.SelectedIndex >= 0)
+            {
+                listBox1.Items.RemoveAt(listBox1.SelectedIndex);
+            }
+        }
+
+        private void 全削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            listBox1.Items.Clear();
+        }
+
+        /// <summary>
+        /// 一覧の申プロデータごとに業務台帳を作成する
+        /// </summary>
+        private void btnRenzokuProcess_Click(object sender, EventArgs e)
+        {
+            if (listBox1.Items.Count == 0)
+            {
+                MessageBox.Show("一括処理する申プロデータがありません。", "確認");
+                return;
+            }
+            if (!Directory.Exists(lblTargetGMDFolder.Text))
+            {
+                MessageBox.Show("業務台帳フォルダを指定して下さい。", "確認");
+                return;
+            }
+            if (MessageBox.Show("一覧の申プロデータから業務台帳を作成しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+            {
+                return;
+            }
+            int count = 0;
+            foreach (string item in listBox1.Items)
+            {
+                string dir = Path.Combine(lblTargetFolder.Text, item);
+                try
+                {
+                    Form_Clear();
+                    Sinpro_Read(Path.Combine(dir, "共通データ.xml"));
+                    string name = txtKenmei.Text.Trim() != "" ? txtKenmei.Text.Trim() : Path.GetFileName(dir);
+                    if (NewLedger_Save(name) != "")
+                    {
+                        count++;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(item + Environment.NewLine + "エラー: " + ex.Message, "申プロ読込");
+                }
+            }
+            btnCancel_Click(sender, e);
+            GMList_Set();
+            MessageBox.Show(count.ToString() + " 件の業務台帳を作成しました。", "確認");
+        }
+        #endregion
+
+        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
@@ -1755,14 +1945,6 @@ namespace SolviTro
         }
 
         private void btnPDFInport_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
-        {
-        }
-
-        private void treeView1_DoubleClick(object sender, EventArgs e)
         {
         }
 
