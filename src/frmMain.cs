@@ -1709,7 +1709,231 @@ namespace SolviTro
         }
         #endregion
 
-        //@@TODO
+        #region PDF
+        /// <summary>
+        /// PDF の文字（ページ順）
+        /// </summary>
+        private static string Pdf_Text(string path)
+        {
+            using (UglyToad.PdfPig.PdfDocument doc = UglyToad.PdfPig.PdfDocument.Open(path))
+            {
+                return string.Join("\n", doc.GetPages().Select(page => UglyToad.PdfPig.DocumentLayoutAnalysis.TextExtractor.ContentOrderTextExtractor.GetText(page)));
+            }
+        }
+
+        /// <summary>
+        /// 確認申請書 第二面～第四面の文字を、申プロと同じ入力項目に読み込む（構造・工事種別・防火地域は未対応）
+        /// </summary>
+        private void Pdf_Read(string text)
+        {
+            text = KTBookUtility.ConvertUpperCaseNumbersToLowercase(text);
+            string[] v = KTBookUtility.GetStringsBetween(text, new[] {
+                "第二面", "ﾌﾘｶﾞﾅ", "【ｲ.氏名のﾌﾘｶﾞﾅ】", "【ﾛ.氏名】",
+                "第二面", "氏名", "【ﾛ.氏名】", "【ﾊ.郵便番号】",
+                "第二面", "郵便番号", "【ﾊ.郵便番号】", "【ﾆ.住所】",
+                "第二面", "住所", "【ﾆ.住所】", "【ﾎ.電話番号】",
+                "第二面", "電話番号", "【ﾎ.電話番号】", "【5.工事監理者】",
+                "第二面", "工事監理者", "【5.工事監理者】", "【9.備考】",
+                "第二面", "備考", "【9.備考】", "【第三面】",
+                "第三面", "地名地番", "【1.地名地番】", "【2.住居表示】",
+                "第三面", "住居表示", "【2.住居表示】", "【5.その他の区域、地域、地区又は街区】",
+                "第三面", "その他の区域", "【5.その他の区域、地域、地区又は街区】", "【6.道路】",
+                "第三面", "幅員", "【ｲ.幅員】", "【7.敷地面積】",
+                "第三面", "敷地面積", "【7.敷地面積】", "【ﾛ.用途地域等】",
+                "第三面", "用途地域", "【ﾛ.用途地域等】", "【ﾎ.敷地面積の合計】",
+                "第三面", "敷地面積の合計", "【ﾎ.敷地面積の合計】", "【ﾄ.建蔽率】",
+                "第三面", "敷地の建蔽率", "【ﾄ.建蔽率】", "【ﾁ.容積率】",
+                "第三面", "敷地の容積率", "【ﾁ.容積率】", "【10.建築面積】",
+                "第三面", "建築面積", "【10.建築面積】", "【ﾊ.建蔽率】",
+                "第三面", "建蔽率", "【ﾊ.建蔽率】", "【11.延べ面積】",
+                "第三面", "延べ面積", "【11.延べ面積】", "【ﾀ.容積率】",
+                "第三面", "容積率", "【ﾀ.容積率】", "【第四面】",
+                "第四面", "主要用途", "【3.主要用途】", "【9.階数】",
+                "第四面", "階数", "【9.階数】", "【12.床面積】",
+                "第四面", "床面積", "【12.床面積】", "【確認検査機関】",
+                "確認", "確認検査機関", "【確認検査機関】", "【終】" })
+                .Select(x => KTBookUtility.RemoveNewLines(x).Trim()).ToArray();
+
+            txtNameFuri.Text = v[0];
+            txtName.Text = v[1];
+            txtYubin.Text = v[2];
+            txtAdress.Text = v[3];
+            txtTell.Text = v[4];
+            cmbKanriSekkei.Text = v[5];
+            cmbKInyusya.Text = v[5];
+            txtKenmei.Text = v[6];
+            txtChimei.Text = v[7];
+            txtJyukyo.Text = v[8];
+            string[] etc = KTBookUtility.GetWordsSeparatedBySpace(v[9]);
+            txtEtcChiki11.Text = etc.Length > 0 ? etc[0] : "";
+            txtEtcChiki12.Text = etc.Length > 1 ? etc[1] : "";
+            ndLoadMen11.Value = KTBookUtility.ConvertToDecimal(v[10].Replace("m", ""));
+            ndSikiMen.Value = v[11] == "" ? 0 : KTBookUtility.GetSecondParenthesesContentAsDecimal(v[11], 2);
+            string[] youto = KTBookUtility.GetStringsInParentheses(v[12]);
+            txtYouto1.Text = youto.Length > 0 ? youto[0] : "";
+            txtYouto2.Text = youto.Length > 1 ? youto[1] : "";
+            ndSikiMenSum.Value = v[13] == "" ? 0 : KTBookUtility.GetSecondParenthesesContentAsDecimal(v[13], 2);
+            ndSikiMen_Leave(ndSikiMen, EventArgs.Empty);
+            ndKenpei1.Value = KTBookUtility.ConvertToDecimal(v[14].Replace("%", ""));
+            ndYouseki1.Value = KTBookUtility.ConvertToDecimal(v[15].Replace("%", ""));
+            ndKenmen.Value = KTBookUtility.ConvertToDecimal(KTBookUtility.GetTextInThirdParenthesis(v[16]).Replace(",", ""));
+            ndKenpei.Value = KTBookUtility.ConvertToDecimal(v[17].Replace("%", ""));
+            ndNobemen.Value = KTBookUtility.ConvertToDecimal(KTBookUtility.GetTextInThirdParenthesis(v[18]).Replace(",", ""));
+            ndYouseki.Value = KTBookUtility.ConvertToDecimal(v[19].Replace("%", ""));
+            txtYouto.Text = v[20];
+            txtChijyou.Text = v[21].Replace("階", "");
+            // 床面積は（階）（面積）の組を順に txtF1・ndF1 から
+            string[] floors = KTBookUtility.GetStringsInParentheses(v[22]);
+            for (int i = 0; i + 1 < floors.Length; i += 2)
+            {
+                TextBox txtFloor = KTBookUtility.FindTextBoxByOrder(groupBox11, i / 2 + 1);
+                NumericUpDown ndFloor = KTBookUtility.FindNDownByOrder(groupBox11, i / 2 + 1);
+                if (txtFloor == null || ndFloor == null)
+                {
+                    break;
+                }
+                txtFloor.Text = floors[i];
+                ndFloor.Value = KTBookUtility.ConvertToDecimal(floors[i + 1].Replace(",", ""));
+            }
+            txtKakuninName.Text = v[23];
+        }
+
+        private void Pdf_Import(TreeNode node)
+        {
+            if (node == null)
+            {
+                return;
+            }
+            if (stLabelState.Text != "新規")
+            {
+                MessageBox.Show("新規ボタンをクリックしてから読み込んで下さい。", "確認");
+                return;
+            }
+            try
+            {
+                Pdf_Read(Pdf_Text((string)node.Tag));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("エラー: " + ex.Message, "PDF読込");
+            }
+        }
+
+        private void treeView2_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            try
+            {
+                txtPdf.Text = Pdf_Text((string)e.Node.Tag).Replace("\n", Environment.NewLine);
+            }
+            catch (Exception ex)
+            {
+                txtPdf.Text = "エラー: " + ex.Message;
+            }
+        }
+
+        private void treeView2_DoubleClick(object sender, EventArgs e)
+        {
+            Pdf_Import(treeView2.SelectedNode);
+        }
+
+        private void btnPDFInport_Click(object sender, EventArgs e)
+        {
+            Pdf_Import(treeView2.SelectedNode);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            if (treeView2.SelectedNode != null && !listBox2.Items.Contains(treeView2.SelectedNode.Text))
+            {
+                listBox2.Items.Add(treeView2.SelectedNode.Text);
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            foreach (TreeNode node in treeView2.Nodes)
+            {
+                if (!listBox2.Items.Contains(node.Text))
+                {
+                    listBox2.Items.Add(node.Text);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 一覧の PDF ごとに業務台帳を作成する
+        /// </summary>
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (listBox2.Items.Count == 0)
+            {
+                MessageBox.Show("一括処理するPDFがありません。", "確認");
+                return;
+            }
+            if (!Directory.Exists(lblTargetGMDFolder.Text))
+            {
+                MessageBox.Show("業務台帳フォルダを指定して下さい。", "確認");
+                return;
+            }
+            if (MessageBox.Show("一覧のPDFから業務台帳を作成しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+            {
+                return;
+            }
+            int count = 0;
+            foreach (string item in listBox2.Items)
+            {
+                string file = Path.Combine(lblTargetPDFFolder.Text, item);
+                try
+                {
+                    Form_Clear();
+                    Pdf_Read(Pdf_Text(file));
+                    string name = txtKenmei.Text.Trim() != "" ? txtKenmei.Text.Trim() : Path.GetFileNameWithoutExtension(file);
+                    if (NewLedger_Save(name) != "")
+                    {
+                        count++;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(item + Environment.NewLine + "エラー: " + ex.Message, "PDF読込");
+                }
+            }
+            btnCancel_Click(sender, e);
+            GMList_Set();
+            MessageBox.Show(count.ToString() + " 件の業務台帳を作成しました。", "確認");
+        }
+
+        /// <summary>
+        /// 確認申請の PDF を選んだ順に結合する
+        /// </summary>
+        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string[] files;
+            using (OpenFileDialog ofd = new OpenFileDialog())
+            {
+                ofd.InitialDirectory = lblTargetPDFFolder.Text;
+                ofd.Filter = "PDF ファイル (*.pdf)|*.pdf";
+                ofd.Multiselect = true;
+                if (ofd.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                files = ofd.FileNames;
+            }
+            using (SaveFileDialog sfd = new SaveFileDialog())
+            {
+                sfd.InitialDirectory = lblTargetPDFFolder.Text;
+                sfd.Filter = "PDF ファイル (*.pdf)|*.pdf";
+                if (sfd.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                File.WriteAllBytes(sfd.FileName, UglyToad.PdfPig.Writer.PdfMerger.Merge(files));
+            }
+            MessageBox.Show(files.Length.ToString() + " 個のPDFを結合しました。", "確認");
+        }
+        #endregion
+
         #region 申プロデータ
         /// <summary>
         /// 申プロの 共通データ.xml の要素の文字。なければ ""
@@ -1927,34 +2151,6 @@ namespace SolviTro
             MessageBox.Show(count.ToString() + " 件の業務台帳を作成しました。", "確認");
         }
         #endregion
-
-        private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button3_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPDFInport_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void treeView2_AfterSelect(object sender, TreeViewEventArgs e)
-        {
-        }
-
-        private void treeView2_DoubleClick(object sender, EventArgs e)
-        {
-        }
 
     }
 }
