@@ -1865,42 +1865,12 @@ namespace SolviTro
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            if (listBox2.Items.Count == 0)
-            {
-                MessageBox.Show("一括処理するPDFがありません。", "確認");
-                return;
-            }
-            if (!Directory.Exists(lblTargetGMDFolder.Text))
-            {
-                MessageBox.Show("業務台帳フォルダを指定して下さい。", "確認");
-                return;
-            }
-            if (MessageBox.Show("一覧のPDFから業務台帳を作成しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
-            {
-                return;
-            }
-            int count = 0;
-            foreach (string item in listBox2.Items)
+            Ledgers_Make(listBox2, "PDF", "PDF読込", item =>
             {
                 string file = Path.Combine(lblTargetPDFFolder.Text, item);
-                try
-                {
-                    Form_Clear();
-                    Pdf_Read(Pdf_Text(file));
-                    string name = txtKenmei.Text.Trim() != "" ? txtKenmei.Text.Trim() : Path.GetFileNameWithoutExtension(file);
-                    if (NewLedger_Save(name) != "")
-                    {
-                        count++;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(item + Environment.NewLine + "エラー: " + ex.Message, "PDF読込");
-                }
-            }
-            btnCancel_Click(sender, e);
-            GMList_Set();
-            MessageBox.Show(count.ToString() + " 件の業務台帳を作成しました。", "確認");
+                Pdf_Read(Pdf_Text(file));
+                return Path.GetFileNameWithoutExtension(file);
+            });
         }
 
         /// <summary>
@@ -2113,9 +2083,22 @@ namespace SolviTro
         /// </summary>
         private void btnRenzokuProcess_Click(object sender, EventArgs e)
         {
-            if (listBox1.Items.Count == 0)
+            Ledgers_Make(listBox1, "申プロデータ", "申プロ読込", item =>
             {
-                MessageBox.Show("一括処理する申プロデータがありません。", "確認");
+                string dir = Path.Combine(lblTargetFolder.Text, item);
+                Sinpro_Read(Path.Combine(dir, "共通データ.xml"));
+                return Path.GetFileName(dir);
+            });
+        }
+
+        /// <summary>
+        /// 一覧の各データを読み込み、件名（なければ read が返す名前）で業務台帳を作成する
+        /// </summary>
+        private void Ledgers_Make(ListBox list, string what, string caption, Func<string, string> read)
+        {
+            if (list.Items.Count == 0)
+            {
+                MessageBox.Show("一括処理する" + what + "がありません。", "確認");
                 return;
             }
             if (!Directory.Exists(lblTargetGMDFolder.Text))
@@ -2123,19 +2106,18 @@ namespace SolviTro
                 MessageBox.Show("業務台帳フォルダを指定して下さい。", "確認");
                 return;
             }
-            if (MessageBox.Show("一覧の申プロデータから業務台帳を作成しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+            if (MessageBox.Show("一覧の" + what + "から業務台帳を作成しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
             {
                 return;
             }
             int count = 0;
-            foreach (string item in listBox1.Items)
+            foreach (string item in list.Items)
             {
-                string dir = Path.Combine(lblTargetFolder.Text, item);
                 try
                 {
                     Form_Clear();
-                    Sinpro_Read(Path.Combine(dir, "共通データ.xml"));
-                    string name = txtKenmei.Text.Trim() != "" ? txtKenmei.Text.Trim() : Path.GetFileName(dir);
+                    string otherName = read(item);
+                    string name = txtKenmei.Text.Trim() != "" ? txtKenmei.Text.Trim() : otherName;
                     if (NewLedger_Save(name) != "")
                     {
                         count++;
@@ -2143,10 +2125,10 @@ namespace SolviTro
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(item + Environment.NewLine + "エラー: " + ex.Message, "申プロ読込");
+                    MessageBox.Show(item + Environment.NewLine + "エラー: " + ex.Message, caption);
                 }
             }
-            btnCancel_Click(sender, e);
+            btnCancel_Click(this, EventArgs.Empty);
             GMList_Set();
             MessageBox.Show(count.ToString() + " 件の業務台帳を作成しました。", "確認");
         }
