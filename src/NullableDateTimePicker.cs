@@ -53,11 +53,14 @@ namespace SolviTro
                 {
                     _isNull = false;
                     base.Format = _format;
-                    base.CustomFormat = _customFormat;
+                    // 書式が空のカスタムでは何も表示されないので、年月日で表示する
+                    base.CustomFormat = _customFormat.Length == 0 ? "yyyy/MM/dd" : _customFormat;
                     _setting = true;
                     base.Value = value.Value;
                     _setting = false;
                 }
+                // Mono は書式だけが変わった時に描き直さない
+                Invalidate();
             }
         }
 

@@ -996,6 +996,12 @@ namespace SolviTro
             lblTargetFolder.Text = Properties.Settings.Default.SelectedFolderPath;
             lblTargetPDFFolder.Text = Properties.Settings.Default.SelectedPDFFolderPath;
 
+            // デザイナーの日付は台帳の日付ではない。起動時は未入力
+            foreach (NullableDateTimePicker day in Inputs(tabGyoumu).OfType<NullableDateTimePicker>())
+            {
+                day.Value = null;
+            }
+
             Master_Set();
             GMList_Set();
             SinProList_Set();
@@ -1056,6 +1062,8 @@ namespace SolviTro
         private void State_Set(string state)
         {
             stLabelState.Text = state;
+            // 件名がファイル名になる新規の間だけ、件名を入力できる
+            groupBox2.Enabled = state == "新規";
             btnNew.Enabled = state == "閲覧";
             btnCancel.Enabled = state != "閲覧";
             btnSinProInport.Enabled = state == "新規";

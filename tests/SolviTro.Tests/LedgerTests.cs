@@ -23,9 +23,12 @@ namespace SolviTro.Tests
                 string gm = Ui.Folder();
                 using (var main = MainIn(gm))
                 {
+                    Assert.Equal("", Ui.Get<NullableDateTimePicker>(main, "dtUketuiDay").Text.Trim());
+                    Assert.False(Ui.Get<TextBox>(main, "txtKenmei").Enabled);
                     Ui.Click(main, "btnNew_Click", "btnNew");
                     Assert.Equal("新規", Ui.Get<ToolStripStatusLabel>(main, "stLabelState").Text);
                     Assert.True(Ui.Get<Button>(main, "btnPDFInport").Enabled);
+                    Assert.True(Ui.Get<TextBox>(main, "txtKenmei").Enabled);
                     Ui.Get<TextBox>(main, "txtKenmei").Text = "山田邸新築工事";
                     Ui.Get<ComboBox>(main, "cmbKanriSekkei").Text = "鈴木一郎";
                     Ui.Get<NumericUpDown>(main, "ndKeiyakuKin").Value = 1234567;
@@ -50,6 +53,8 @@ namespace SolviTro.Tests
                     Assert.True(Ui.Get<CheckBox>(main, "chkW").Checked);
                     Assert.True(Ui.Get<RadioButton>(main, "rdoJyou").Checked);
                     Assert.Equal(new DateTime(2024, 4, 1), Ui.Get<NullableDateTimePicker>(main, "dtUketuiDay").Value);
+                    Assert.Equal("2024/04/01", Ui.Get<NullableDateTimePicker>(main, "dtUketuiDay").Text);
+                    Assert.False(Ui.Get<TextBox>(main, "txtKenmei").Enabled);
                     Assert.Null(Ui.Get<NullableDateTimePicker>(main, "dtKeiyakuDay").Value);
                     Assert.Equal("地下1", Ui.Get<TextBox>(main, "txtF14").Text);
 
