@@ -972,6 +972,17 @@ namespace SolviTro
             InitializeComponent();
         }
 
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            // Mono の TableLayoutPanel は Absolute の列幅・行高を自動スケールしない（.NET Framework はする）
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                tableLayoutPanel1.ColumnStyles[1].Width *= factor.Width;
+                tableLayoutPanel2.RowStyles[0].Height *= factor.Height;
+            }
+            base.ScaleControl(factor, specified);
+        }
+
         #region 起動・終了
         private void frmMain_Load(object sender, EventArgs e)
         {

@@ -17,6 +17,7 @@ namespace SolviTro.Tests
                     Assert.Same(Ui.Get<GroupBox>(form, "groupBox11"), Ui.Get<NumericUpDown>(form, "ndF1").Parent);
                     Assert.Same(Ui.Get<TabControl>(form, "tabGyoumu"), Ui.Get<TabPage>(form, "tabPage1").Parent);
                     Assert.True(Ui.Get<Panel>(form, "pnlBase").Visible);
+                    Assert.True(Ui.Get<Panel>(form, "pnlButton").ClientRectangle.Contains(Ui.Get<Button>(form, "btnClear").Bounds));
                 }
             });
         }
