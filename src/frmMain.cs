@@ -2039,7 +2039,13 @@ namespace SolviTro
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            textBox3.Text = File.ReadAllText(Path.Combine((string)e.Node.Tag, "共通データ.xml"));
+            string path = Path.Combine((string)e.Node.Tag, "共通データ.xml");
+            // XML 宣言の encoding（Shift_JIS など）で読む
+            using (System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(path))
+            {
+                reader.Read();
+                textBox3.Text = File.ReadAllText(path, reader.Encoding);
+            }
         }
 
         private void treeView1_DoubleClick(object sender, EventArgs e)
