@@ -112,7 +112,8 @@ namespace SolviTro.Tests
                 using (var main = Ui.ShowMain())
                 using (var d = new Dialogs((Action<Form>)(m =>
                 {
-                    Ui.Get<Label>(m, "lblTargetFolder").Text = folder;
+                    Ui.Click(m, "btnGMDFolder_Click", "btnGMDFolder");
+                    Assert.Equal(folder, Ui.Get<Label>(m, "lblTargetFolder").Text);
                     Ui.Click(m, "btnRenzokuProcess_Click", "btnRenzokuProcess");
                     Ui.Click(m, "btnRenzokuProcess_Click", "btnRenzokuProcess");
                     Ui.Get<TabControl>(m, "tabControl1").SelectedIndex = 1;
@@ -121,9 +122,10 @@ namespace SolviTro.Tests
                     Ui.Click(m, "txtKSName_Leave", "txtKSName");
                     Assert.Equal("ｻﾄｳ", Ui.Get<TextBox>(m, "txtSFurigana").Text);
                     m.Close();
-                }), DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK))
+                }), folder, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK))
                 {
                     Ui.Click(main, "代理者設計者工事監理者ToolStripMenuItem_Click", "代理者設計者工事監理者ToolStripMenuItem");
+                    Assert.DoesNotContain(d.Messages, m => m.Contains("エラー"));
                     Assert.Equal("鈴木一郎", Cell("設計者", 2, 5));
                     Assert.Equal("", Cell("設計者", 3, 5));
                     Assert.Equal("佐藤次郎", Cell("施工者", 2, 2));

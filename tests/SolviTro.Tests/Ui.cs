@@ -21,7 +21,7 @@ namespace SolviTro.Tests
         {
             // The exe's folder is the test host's here; button2_Click_1 saves to the AppDomain's base.
             string src = Path.Combine(Data, "..", "..", "..", "..", "..", "..", "src");
-            foreach (string name in new[] { "マスタ.xlsx", "KEN_ALL.CSV" })
+            foreach (string name in new[] { "マスタ.xlsx", "KEN_ALL.CSV", "configFilepath.xml" })
             {
                 File.Copy(Path.Combine(src, name), Path.Combine(Application.StartupPath, name), true);
                 File.Copy(Path.Combine(src, name), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), true);
