@@ -1893,7 +1893,7 @@ namespace SolviTro
         }
 
         /// <summary>
-        /// 確認申請の PDF を選んだ順に結合する
+        /// 確認申請の PDF を、ファイルの選択ダイアログの FileNames の順に結合する
         /// </summary>
         private void pDF結合ToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -75,7 +75,7 @@ namespace SolviTro.Tests
         }
 
         [Fact]
-        public void PickedPdfsAreJoinedInTheOrderPicked()
+        public void PickedPdfsAreJoinedIntoOneFile()
         {
             Ui.Run(() =>
             {
