@@ -645,9 +645,9 @@ namespace SolviTro {
             //toolTip1
             //
             this.toolTip1.AutomaticDelay = 0;
-            this.toolTip1.AutoPopDelay = 0;
+            this.toolTip1.AutoPopDelay = 5000;
             this.toolTip1.InitialDelay = 100;
-            this.toolTip1.ReshowDelay = 50000;
+            this.toolTip1.ReshowDelay = 100;
             this.btnlstRefresh.ImageIndex = 16;
             this.btnlstRefresh.ImageList = this.imageList1;
             this.btnlstRefresh.Location = new System.Drawing.Point(65, 2);
