@@ -261,8 +261,8 @@ namespace SolviTro.Module
             }
             string pattern = @"（([^）]+)）";
             MatchCollection matches = Regex.Matches(input, pattern);
-            // 2番目の（）内の数値を変換して返す
-            if (matches.Count >= no && decimal.TryParse(matches[1].Groups[1].Value.Replace(",", ""), out decimal Mensek))
+            // no番目の（）内の数値を変換して返す
+            if (matches.Count >= no && decimal.TryParse(matches[no - 1].Groups[1].Value.Replace(",", ""), out decimal Mensek))
             {
                 return Mensek;
             }
@@ -567,6 +567,11 @@ namespace SolviTro.Module
                 {
                     //漢字を変換する場合
                     // IMEの変換オブジェクトの変換.こちらは漢字変換
+                    converted = ifeLanguage.Open();
+                    if (converted != 0)
+                    {
+                        throw Marshal.GetExceptionForHR(converted);
+                    }
                     converted = ifeLanguage.GetConversion(hirakan, 1, -1, out var outString2);
                     if (converted != 0)
                     {
