@@ -195,13 +195,14 @@ namespace SolviTro
         private void dataGridSet()
         {
             dataGridView1.DataSource = _dtSekkei;
-            // The count label is updated only when rows exist, so an empty grid leaves the
-            // previous number in place.
-            if (dataGridView1.RowCount > 0)
-            {
-                lblCount.Text = dataGridView1.RowCount.ToString();
-            }
             dataGridView2.DataSource = _dtSekou;
+            // The count label shows the rows of the grid on the selected tab. It is updated only
+            // when rows exist, so an empty grid leaves the previous number in place.
+            DataGridView shownGrid = tabControl1.SelectedIndex == 1 ? dataGridView2 : dataGridView1;
+            if (shownGrid.RowCount > 0)
+            {
+                lblCount.Text = shownGrid.RowCount.ToString();
+            }
 
             // Set Style
             dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
@@ -274,8 +275,8 @@ namespace SolviTro
 
         /// <summary>
         /// The dropdowns are filled from the 県名 sheet, skipping its first (header) row: column 1
-        /// fills cmbTouroku and column 3 fills cmbS1GKenmei. An empty cell has a null Value, and
-        /// ToString() on it throws.
+        /// fills cmbTouroku and column 3 fills cmbS1GKenmei. A column may have fewer filled rows
+        /// than the sheet, and its empty cells are left out.
         /// </summary>
         private void Maser_Set()
         {
@@ -286,16 +287,16 @@ namespace SolviTro
                 List<string> combodata = new List<string>();
                 for (int row = myDimension.Start.Row + 1; row <= myDimension.End.Row; row++)
                 {
-                    combodata.Add(myWorksheet.Cells[row, 1].Value.ToString());
+                    combodata.Add(myWorksheet.Cells[row, 1].Text);
                 }
-                cmbTouroku.Items.AddRange(combodata.ToArray());
+                cmbTouroku.Items.AddRange(combodata.Where(s => s != "").ToArray());
 
                 combodata = new List<string>();
                 for (int row = myDimension.Start.Row + 1; row <= myDimension.End.Row; row++)
                 {
-                    combodata.Add(myWorksheet.Cells[row, 3].Value.ToString());
+                    combodata.Add(myWorksheet.Cells[row, 3].Text);
                 }
-                cmbS1GKenmei.Items.AddRange(combodata.ToArray());
+                cmbS1GKenmei.Items.AddRange(combodata.Where(s => s != "").ToArray());
             }
         }
 
@@ -1335,7 +1336,7 @@ namespace SolviTro
                     iB = iB + 1;
                     strB = iB.ToString();
 
-                    lblRowNo.Text = strB;
+                    lblRowNo2.Text = strB;
 
                     myWorksheet.Cells[TargetRow, 1].Value = strB;
                     myWorksheet.Cells[TargetRow, 2].Value = pSSimei;
