@@ -32,9 +32,15 @@ namespace SolviTro.Tests
         {
             Ui.Run(() =>
             {
+                using (var p = new ExcelPackage(new FileInfo(Ui.Master)))
+                {
+                    p.Workbook.Worksheets["県名"].Cells[49, 3].Value = null; // column 3 one row short
+                    p.Save();
+                }
                 using (var main = Ui.ShowMain())
                 using (var d = new Dialogs((Action<Form>)(m =>
                 {
+                    Assert.DoesNotContain("", Ui.Get<ComboBox>(m, "cmbS1GKenmei").Items.Cast<string>());
                     Architect(m, "123", "鈴木一郎");
                     Architect(m, "123", "鈴木二郎"); // the reloaded table knows 123: asked, cancelled
                     Ui.Get<DataGridView>(m, "dataGridView1").CurrentCell = Ui.Get<DataGridView>(m, "dataGridView1")[0, 0];
@@ -151,10 +157,10 @@ namespace SolviTro.Tests
                     Assert.Equal("1", Cell("顧客", 2, 1));
                     Assert.Equal("", Cell("顧客", 3, 1));
                     Ui.Get<TextBox>(main, "txtAdress").Text = "";
-                    Ui.Click(main, "btnSekou_Click", "btnKkyakuDisp");
+                    Ui.Get<Button>(main, "btnKkyakuDisp").PerformClick();
                     Assert.Equal("東京都千代田区丸の内1-1", Ui.Get<TextBox>(main, "txtAdress").Text);
                     Ui.Get<TextBox>(main, "txtName").Text = "未登録";
-                    Ui.Click(main, "btnSekou_Click", "btnKkyakuDisp");
+                    Ui.Get<Button>(main, "btnKkyakuDisp").PerformClick();
                     Assert.Contains("登録されていません", d.Last);
                 }
             });
