@@ -1326,9 +1326,9 @@ namespace SolviTro
             // toolTip1
             // 
             this.toolTip1.AutomaticDelay = 0;
-            this.toolTip1.AutoPopDelay = 0;
+            this.toolTip1.AutoPopDelay = 5000;
             this.toolTip1.InitialDelay = 100;
-            this.toolTip1.ReshowDelay = 50000;
+            this.toolTip1.ReshowDelay = 100;
             // 
             // cmbSikaku
             // 

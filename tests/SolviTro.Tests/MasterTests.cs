@@ -41,6 +41,7 @@ namespace SolviTro.Tests
                 using (var d = new Dialogs((Action<Form>)(m =>
                 {
                     Assert.DoesNotContain("", Ui.Get<ComboBox>(m, "cmbS1GKenmei").Items.Cast<string>());
+                    Assert.True(Ui.Get<ToolTip>(m, "toolTip1").AutoPopDelay >= 1000 && Ui.Get<ToolTip>(m, "toolTip1").ReshowDelay < 1000);
                     Architect(m, "123", "鈴木一郎");
                     Architect(m, "123", "鈴木二郎"); // the reloaded table knows 123: asked, cancelled
                     Ui.Get<DataGridView>(m, "dataGridView1").CurrentCell = Ui.Get<DataGridView>(m, "dataGridView1")[0, 0];
