@@ -1805,19 +1805,34 @@ namespace SolviTro
             string[] floors = KTBookUtility.GetStringsInParentheses(v[22]);
             for (int i = 0; i + 1 < floors.Length; i += 2)
             {
-                TextBox txtFloor = KTBookUtility.FindTextBoxByOrder(groupBox11, i / 2 + 1);
-                NumericUpDown ndFloor = KTBookUtility.FindNDownByOrder(groupBox11, i / 2 + 1);
-                if (txtFloor == null || ndFloor == null)
+                if (!Floor_Set(i / 2 + 1, floors[i], floors[i + 1]))
                 {
                     break;
                 }
-                txtFloor.Text = floors[i];
-                ndFloor.Value = KTBookUtility.ConvertToDecimal(floors[i + 1].Replace(",", ""));
             }
             txtKakuninName.Text = v[23];
         }
 
-        private void Pdf_Import(TreeNode node)
+        /// <summary>
+        /// 床面積の order 番目の欄（txtF・ndF）に階と面積を入れる。欄がなければ false
+        /// </summary>
+        private bool Floor_Set(int order, string floor, string area)
+        {
+            TextBox txtFloor = KTBookUtility.FindTextBoxByOrder(groupBox11, order);
+            NumericUpDown ndFloor = KTBookUtility.FindNDownByOrder(groupBox11, order);
+            if (txtFloor == null || ndFloor == null)
+            {
+                return false;
+            }
+            txtFloor.Text = floor;
+            ndFloor.Value = KTBookUtility.ConvertToDecimal(area.Replace(",", ""));
+            return true;
+        }
+
+        /// <summary>
+        /// 新規の時だけ、選んだノードのデータを read で読み込む
+        /// </summary>
+        private void Node_Import(TreeNode node, string caption, Action<string> read)
         {
             if (node == null)
             {
@@ -1830,12 +1845,31 @@ namespace SolviTro
             }
             try
             {
-                Pdf_Read(Pdf_Text((string)node.Tag));
+                read((string)node.Tag);
             }
             catch (Exception ex)
             {
-                MessageBox.Show("エラー: " + ex.Message, "PDF読込");
+                MessageBox.Show("エラー: " + ex.Message, caption);
             }
+        }
+
+        /// <summary>
+        /// 一括処理の一覧に、まだないノードの名前を加える
+        /// </summary>
+        private static void List_Add(ListBox list, IEnumerable<TreeNode> nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (!list.Items.Contains(node.Text))
+                {
+                    list.Items.Add(node.Text);
+                }
+            }
+        }
+
+        private void Pdf_Import(TreeNode node)
+        {
+            Node_Import(node, "PDF読込", path => Pdf_Read(Pdf_Text(path)));
         }
 
         private void treeView2_AfterSelect(object sender, TreeViewEventArgs e)
@@ -1862,21 +1896,15 @@ namespace SolviTro
 
         private void button3_Click(object sender, EventArgs e)
         {
-            if (treeView2.SelectedNode != null && !listBox2.Items.Contains(treeView2.SelectedNode.Text))
+            if (treeView2.SelectedNode != null)
             {
-                listBox2.Items.Add(treeView2.SelectedNode.Text);
+                List_Add(listBox2, new[] { treeView2.SelectedNode });
             }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            foreach (TreeNode node in treeView2.Nodes)
-            {
-                if (!listBox2.Items.Contains(node.Text))
-                {
-                    listBox2.Items.Add(node.Text);
-                }
-            }
+            List_Add(listBox2, treeView2.Nodes.Cast<TreeNode>());
         }
 
         /// <summary>
@@ -2001,14 +2029,10 @@ namespace SolviTro
             int order = 1;
             foreach (System.Xml.XmlNode floor in xmlDoc.SelectNodes("//建築物/床面積"))
             {
-                TextBox txtFloor = KTBookUtility.FindTextBoxByOrder(groupBox11, order);
-                NumericUpDown ndFloor = KTBookUtility.FindNDownByOrder(groupBox11, order);
-                if (txtFloor == null || ndFloor == null)
+                if (!Floor_Set(order, floor.Attributes["階"]?.Value ?? "", floor.InnerText.Trim()))
                 {
                     break;
                 }
-                txtFloor.Text = floor.Attributes["階"]?.Value ?? "";
-                ndFloor.Value = KTBookUtility.ConvertToDecimal(floor.InnerText.Trim().Replace(",", ""));
                 order++;
             }
         }
@@ -2018,23 +2042,7 @@ namespace SolviTro
         /// </summary>
         private void Sinpro_Import(TreeNode node)
         {
-            if (node == null)
-            {
-                return;
-            }
-            if (stLabelState.Text != "新規")
-            {
-                MessageBox.Show("新規ボタンをクリックしてから読み込んで下さい。", "確認");
-                return;
-            }
-            try
-            {
-                Sinpro_Read(Path.Combine((string)node.Tag, "共通データ.xml"));
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("エラー: " + ex.Message, "申プロ読込");
-            }
+            Node_Import(node, "申プロ読込", dir => Sinpro_Read(Path.Combine(dir, "共通データ.xml")));
         }
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
@@ -2060,21 +2068,15 @@ namespace SolviTro
 
         private void btnAddSelectedNodes_Click(object sender, EventArgs e)
         {
-            if (treeView1.SelectedNode != null && !listBox1.Items.Contains(treeView1.SelectedNode.Text))
+            if (treeView1.SelectedNode != null)
             {
-                listBox1.Items.Add(treeView1.SelectedNode.Text);
+                List_Add(listBox1, new[] { treeView1.SelectedNode });
             }
         }
 
         private void btnAddAllNodes_Click(object sender, EventArgs e)
         {
-            foreach (TreeNode node in treeView1.Nodes)
-            {
-                if (!listBox1.Items.Contains(node.Text))
-                {
-                    listBox1.Items.Add(node.Text);
-                }
-            }
+            List_Add(listBox1, treeView1.Nodes.Cast<TreeNode>());
         }
 
         private void listBox1_MouseDown(object sender, MouseEventArgs e)
