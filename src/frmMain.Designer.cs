@@ -20,7 +20,7 @@ namespace SolviTro {
         }
 
         /// <summary>
-        /// デザイナー サポートに必要なメソッドです。コントロールを作成し、Part2～Part7 を順に呼び出します。
+        /// デザイナー サポートに必要なメソッドです。コントロールを作成し、各部分の設定を順に呼び出します。
         /// </summary>
         private void InitializeComponent()
         {
@@ -1083,12 +1083,12 @@ namespace SolviTro {
             this.ndF10.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.ndF10.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ndF10.Location = new System.Drawing.Point(68, 216);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
+            InitializeFloorsAndScale();
+            InitializeWork();
+            InitializeSite();
+            InitializeSchedule();
+            InitializeOwnerAndLists();
+            InitializeMenusAndDates();
         }
 
         private System.Windows.Forms.NumericUpDown ndF10;
@@ -1708,7 +1708,7 @@ namespace SolviTro {
         private System.Windows.Forms.NumericUpDown ndF6;
         private System.Windows.Forms.TextBox txtF14;
 
-        private void InitializeComponentPart2()
+        private void InitializeFloorsAndScale()
         {
             this.ndF10.Maximum = new decimal(new int[] {
             1215752191,

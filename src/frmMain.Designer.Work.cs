@@ -2,7 +2,7 @@ namespace SolviTro
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeWork()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.ndKenmen.Location = new System.Drawing.Point(94, 175);

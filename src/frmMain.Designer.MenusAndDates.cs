@@ -2,7 +2,7 @@ namespace SolviTro
 {
     public partial class frmMain
     {
-        private void InitializeComponentPart7()
+        private void InitializeMenusAndDates()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 

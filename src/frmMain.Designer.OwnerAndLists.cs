@@ -6,7 +6,7 @@ namespace SolviTro {
         /// <summary>
         /// btnSave and btnSaveAs share one Click handler, as do both postcode buttons.
         /// </summary>
-        private void InitializeComponentPart6() {
+        private void InitializeOwnerAndLists() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             label17.BackColor = System.Drawing.Color.WhiteSmoke;
             label17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

@@ -5,7 +5,7 @@ namespace SolviTro
 {
     public partial class frmMain
     {
-        private void InitializeComponentPart4()
+        private void InitializeSite()
         {
             txtLoadMen22.Size = new Size(121, 22);
             txtLoadMen22.TabIndex = 109;
