@@ -22,23 +22,23 @@ namespace SolviTro {
             //txtUkeNo
             //
             this.txtUkeNo.BackColor = System.Drawing.Color.White;
-            this.txtUkeNo.Font = new System.Drawing.Font("メイリオ",9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtUkeNo.Font = new System.Drawing.Font("メイリオ",9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtUkeNo.Location = new System.Drawing.Point(88, 40);
             this.txtUkeNo.Name = "txtUkeNo";
-            this.txtUkeNo.Size = new System.Drawing.Size((117), 25);
+            this.txtUkeNo.Size = new System.Drawing.Size(117, 25);
             this.txtUkeNo.TabIndex = 20;
             this.txtUkeNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
-            ///txtKenNo
+            //txtKenNo
             this.txtKenNo.BackColor = System.Drawing.Color.White;
-            this.txtKenNo.Font = new System.Drawing.Font("メイリオ",9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtKenNo.Font = new System.Drawing.Font("メイリオ",9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtKenNo.Location = new System.Drawing.Point(88, 64);
             this.txtKenNo.Name = "txtKenNo";
-            this.txtKenNo.Size = new System.Drawing.Size((117), 25);
+            this.txtKenNo.Size = new System.Drawing.Size(117, 25);
             this.txtKenNo.TabIndex = 21;
             this.txtKenNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
-            ///cmbKInyusya
+            //cmbKInyusya
 
             this.cmbKInyusya.BackColor = System.Drawing.Color.WhiteSmoke;
             this.cmbKInyusya.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -49,7 +49,7 @@ namespace SolviTro {
             this.cmbKInyusya.TabIndex = 31;
             this.toolTip1.SetToolTip(this.cmbKInyusya, "初期値は、管理建築士と同じ");
 
-            ///cmbKanriSekkei
+            //cmbKanriSekkei
 
             this.cmbKanriSekkei.BackColor = System.Drawing.Color.WhiteSmoke;
             this.cmbKanriSekkei.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -60,8 +60,8 @@ namespace SolviTro {
             this.cmbKanriSekkei.TabIndex = 30;
 
             this.toolTip1.SetToolTip(this.cmbKanriSekkei, "第二面【5.工事監理者】【ﾛ.氏名】");
-            ///ndHouKin
-            this.ndHouKin.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            //ndHouKin
+            this.ndHouKin.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.ndHouKin.Location = new System.Drawing.Point(88, 112);
             this.ndHouKin.Maximum = new decimal(new int[] {
             -727379969,
@@ -69,7 +69,7 @@ namespace SolviTro {
             0,
             0});
             this.ndHouKin.Name = "ndHouKin";
-            this.ndHouKin.Size = new System.Drawing.Size((117), 25);
+            this.ndHouKin.Size = new System.Drawing.Size(117, 25);
             this.ndHouKin.TabIndex = 23;
             this.ndHouKin.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ndHouKin.ThousandsSeparator = true;
@@ -100,7 +100,7 @@ namespace SolviTro {
 
             this.label7.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label7.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label7.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label7.Location = new System.Drawing.Point(4, 88);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(85, 25);
@@ -110,7 +110,7 @@ namespace SolviTro {
 
             this.label18.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label18.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label18.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label18.Location = new System.Drawing.Point(4, 193);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(85, 26);
@@ -190,7 +190,7 @@ namespace SolviTro {
             this.groupBox1.Controls.Add(this.label23);
             this.groupBox1.Controls.Add(this.label6);
             this.groupBox1.Controls.Add(this.label22);
-            this.groupBox1.Font = new System.Drawing.Font("メイリオ", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.groupBox1.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.groupBox1.Location = new System.Drawing.Point(9, 117);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(658, 230);
@@ -210,7 +210,7 @@ namespace SolviTro {
             //
             //btnKkyakuPost
             //
-            this.btnKkyakuPost.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnKkyakuPost.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnKkyakuPost.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnKkyakuPost.ImageIndex = 0;
             this.btnKkyakuPost.ImageList = this.imageList1;
@@ -226,7 +226,7 @@ namespace SolviTro {
             //
             //btnSekou
             //
-            this.btnSekou.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnSekou.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnSekou.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSekou.ImageIndex = 6;
             this.btnSekou.ImageList = this.imageList1;
@@ -242,7 +242,7 @@ namespace SolviTro {
             //
             //btnKkyakuDisp
             //
-            this.btnKkyakuDisp.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnKkyakuDisp.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnKkyakuDisp.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnKkyakuDisp.ImageIndex = 6;
             this.btnKkyakuDisp.ImageList = this.imageList1;
@@ -258,7 +258,7 @@ namespace SolviTro {
             //
             //btnKCopy
             //
-            this.btnKCopy.Font = new System.Drawing.Font("メイリオ", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnKCopy.Font = new System.Drawing.Font("メイリオ", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnKCopy.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnKCopy.ImageIndex = 3;
             this.btnKCopy.ImageList = this.imageList1;
@@ -273,7 +273,7 @@ namespace SolviTro {
             //
             //btnKenZip
             //
-            this.btnKenZip.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnKenZip.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnKenZip.Location = new System.Drawing.Point(229, 24);
             this.btnKenZip.Name = "btnKenZip";
             this.btnKenZip.Size = new System.Drawing.Size(46, 22);
@@ -286,7 +286,7 @@ namespace SolviTro {
             //txtAdress
             //
             this.txtAdress.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.txtAdress.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtAdress.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtAdress.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtAdress.Location = new System.Drawing.Point(94, 46);
             this.txtAdress.Name = "txtAdress";
@@ -298,7 +298,7 @@ namespace SolviTro {
             //txtName
             //
             this.txtName.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.txtName.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtName.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtName.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtName.Location = new System.Drawing.Point(94, 70);
             this.txtName.Name = "txtName";
@@ -310,7 +310,7 @@ namespace SolviTro {
             //txtYubin
             //
             this.txtYubin.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.txtYubin.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtYubin.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtYubin.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtYubin.Location = new System.Drawing.Point(94, 22);
             this.txtYubin.Name = "txtYubin";
@@ -331,7 +331,7 @@ namespace SolviTro {
             //txtNameFuri
             //
             this.txtNameFuri.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.txtNameFuri.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtNameFuri.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtNameFuri.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
             this.txtNameFuri.Location = new System.Drawing.Point(94, 94);
             this.txtNameFuri.Name = "txtNameFuri";
@@ -343,7 +343,7 @@ namespace SolviTro {
             //txtTell
             //
             this.txtTell.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.txtTell.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtTell.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtTell.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtTell.Location = new System.Drawing.Point(304, 22);
             this.txtTell.Name = "txtTell";
@@ -355,7 +355,7 @@ namespace SolviTro {
             //
             this.label4.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label4.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label4.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label4.Location = new System.Drawing.Point(7, 46);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(88, 25);
@@ -365,7 +365,7 @@ namespace SolviTro {
 
             this.label69.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label69.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label69.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label69.Location = new System.Drawing.Point(7, 195);
             this.label69.Name = "label69";
             this.label69.Size = new System.Drawing.Size(88, 25);
@@ -374,7 +374,7 @@ namespace SolviTro {
             this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
             this.label8.AutoSize = true;
-            this.label8.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label8.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label8.Location = new System.Drawing.Point(276, 29);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(20, 18);
@@ -391,7 +391,7 @@ namespace SolviTro {
 
             this.label12.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label12.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label12.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label12.Location = new System.Drawing.Point(7, 94);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(88, 25);
@@ -401,7 +401,7 @@ namespace SolviTro {
 
             this.label5.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label5.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label5.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label5.Location = new System.Drawing.Point(7, 70);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(88, 25);
@@ -420,7 +420,7 @@ namespace SolviTro {
             //
             //txtName2
             //
-            this.txtName2.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtName2.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtName2.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txtName2.Location = new System.Drawing.Point(94, 171);
             this.txtName2.Name = "txtName2";
@@ -430,7 +430,7 @@ namespace SolviTro {
             //
             //txtYubin2
             //
-            this.txtYubin2.Font = new System.Drawing.Font("メイリオ", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtYubin2.Font = new System.Drawing.Font("メイリオ", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtYubin2.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtYubin2.Location = new System.Drawing.Point(94, 124);
             this.txtYubin2.Name = "txtYubin2";
@@ -439,7 +439,7 @@ namespace SolviTro {
             //
             //txtTell2
             //
-            this.txtTell2.Font = new System.Drawing.Font("メイリオ", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txtTell2.Font = new System.Drawing.Font("メイリオ", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtTell2.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.txtTell2.Location = new System.Drawing.Point(304, 124);
             this.txtTell2.Name = "txtTell2";
@@ -450,7 +450,7 @@ namespace SolviTro {
             //
             this.label23.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label23.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label23.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label23.Location = new System.Drawing.Point(7, 171);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(92, 25);
@@ -460,7 +460,7 @@ namespace SolviTro {
 
             this.label6.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label6.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label6.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label6.Location = new System.Drawing.Point(7, 147);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(88, 25);
@@ -485,7 +485,7 @@ namespace SolviTro {
             this.label1.Text = "業務記録台帳";
 
             this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label2.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label2.Location = new System.Drawing.Point(660, 17);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(401, 18);
@@ -554,7 +554,7 @@ namespace SolviTro {
             //
             //btnNew
             //
-            this.btnNew.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnNew.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnNew.Image = ((System.Drawing.Image)(resources.GetObject("btnNew.Image")));
             this.btnNew.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnNew.Location = new System.Drawing.Point(459, 7);
@@ -568,7 +568,7 @@ namespace SolviTro {
             //
             //btnClear
             //
-            this.btnClear.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnClear.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnClear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnClear.ImageIndex = 3;
             this.btnClear.ImageList = this.imageList1;
@@ -583,7 +583,7 @@ namespace SolviTro {
             //
             //btnDelete
             //
-            this.btnDelete.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnDelete.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnDelete.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnDelete.ImageIndex = 8;
             this.btnDelete.ImageList = this.imageList1;
@@ -599,7 +599,7 @@ namespace SolviTro {
             //
             //btnSave
             //
-            this.btnSave.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnSave.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSave.ImageIndex = 10;
             this.btnSave.ImageList = this.imageList1;
@@ -614,7 +614,7 @@ namespace SolviTro {
             //
             //btnSaveAs
             //
-            this.btnSaveAs.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnSaveAs.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnSaveAs.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSaveAs.ImageIndex = 11;
             this.btnSaveAs.ImageList = this.imageList1;
@@ -698,7 +698,7 @@ namespace SolviTro {
             //label187
             //
             this.label187.AutoSize = true;
-            this.label187.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label187.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label187.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label187.Location = new System.Drawing.Point(3, 4);
             this.label187.Name = "label187";
@@ -770,7 +770,7 @@ namespace SolviTro {
             this.btnPDFInport.Click += new System.EventHandler(this.btnPDFInport_Click);
 
             this.label188.AutoSize = true;
-            this.label188.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label188.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label188.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label188.Location = new System.Drawing.Point(3, 4);
             this.label188.Name = "label188";
@@ -810,7 +810,7 @@ namespace SolviTro {
             this.lstExcelFile.DoubleClick += new System.EventHandler(this.lstExcelFile_DoubleClick);
 
             this.treeView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.treeView1.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.treeView1.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.treeView1.Location = new System.Drawing.Point(0, 0);
             this.treeView1.Name = "treeView1";
             this.treeView1.Size = new System.Drawing.Size(223, 263);
@@ -982,7 +982,7 @@ namespace SolviTro {
             this.panel19.TabIndex = 319;
 
             this.label189.AutoSize = true;
-            this.label189.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label189.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label189.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label189.Location = new System.Drawing.Point(3, 4);
             this.label189.Name = "label189";
@@ -1063,7 +1063,7 @@ namespace SolviTro {
             //textBox3
             //
             this.textBox3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBox3.Font = new System.Drawing.Font("メイリオ", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.textBox3.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.textBox3.Location = new System.Drawing.Point(3, 3);
             this.textBox3.Multiline = true;
             this.textBox3.Name = "textBox3";
