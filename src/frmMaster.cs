@@ -217,7 +217,7 @@ namespace SolviTro
             dataGridView2.ColumnHeadersDefaultCellStyle.BackColor = System.Drawing.Color.WhiteSmoke;
 
             // The dropdowns are filled here, after the grids are bound.
-            Maser_Set();
+            Master_Set();
         }
 
         private void frmMaster_Shown(object sender, EventArgs e)
@@ -278,7 +278,7 @@ namespace SolviTro
         /// fills cmbTouroku and column 3 fills cmbS1GKenmei. A column may have fewer filled rows
         /// than the sheet, and its empty cells are left out.
         /// </summary>
-        private void Maser_Set()
+        private void Master_Set()
         {
             using (ExcelPackage pck = new ExcelPackage(new FileInfo(_excelBaseFileName)))
             {
@@ -481,9 +481,9 @@ namespace SolviTro
                     fmMain.txtTell2.Text = dataGridView2.CurrentRow.Cells[8].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[8].Value : "";
                     fmMain.txtAdress2.Text = dataGridView2.CurrentRow.Cells[7].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[7].Value : "";
                     fmMain.txtNameFuri2.Text = dataGridView2.CurrentRow.Cells[2].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[2].Value : "";
-                    string str施工者栄２ = dataGridView2.CurrentRow.Cells[1].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[1].Value : "";
-                    string str施工者区分２ = dataGridView2.CurrentRow.Cells[5].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[5].Value : "";
-                    fmMain.txtName2.Text = str施工者栄２ + "　" + str施工者区分２;
+                    string str施工者名２ = dataGridView2.CurrentRow.Cells[1].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[1].Value : "";
+                    string str施工者社名２ = dataGridView2.CurrentRow.Cells[5].Value != DBNull.Value ? (string)dataGridView2.CurrentRow.Cells[5].Value : "";
+                    fmMain.txtName2.Text = str施工者名２ + "　" + str施工者社名２;
                 }
             }
             this.Close();
@@ -662,10 +662,6 @@ namespace SolviTro
                     int iRow = 0;
                     int iCol = 0;
 
-
-                    DataGridView targetdataGrid = null;
-                    targetdataGrid = dataGridView1;
-
                     //【利用者】
                     string strMemo = dataGridView1.CurrentRow.Cells[4].Value.ToString();
                     // Column 0 of the grid is the entry's code. The sheet row is taken as code +
@@ -687,7 +683,7 @@ namespace SolviTro
                         pck.SaveAs(new FileInfo(outputFilePath));
                         // This moves the cursor to grid index iRow - 1 only when that index is
                         // inside the grid.
-                        if (iRow - 1 < targetdataGrid.RowCount)
+                        if (iRow - 1 < dataGridView1.RowCount)
                         {
                             dataGridView1.CurrentCell = dataGridView1[0, iRow - 1];
                         }
@@ -704,10 +700,6 @@ namespace SolviTro
                     int iRow = 0;
                     int iCol = 0;
 
-
-                    DataGridView targetdataGrid = null;
-                    targetdataGrid = dataGridView2;
-
                     //【利用者】
                     string strMemo = dataGridView2.CurrentRow.Cells[1].Value.ToString();
                     iRow = (int)dataGridView2.CurrentRow.Cells[0].Value;
@@ -718,7 +710,7 @@ namespace SolviTro
                     {
                         string outputFilePath = Application.StartupPath + "\\マスタ.xlsx";
                         pck.SaveAs(new FileInfo(outputFilePath));
-                        if (iRow - 1 < targetdataGrid.RowCount)
+                        if (iRow - 1 < dataGridView2.RowCount)
                         {
                             dataGridView2.CurrentCell = dataGridView2[0, iRow - 1];
                         }
@@ -875,7 +867,7 @@ namespace SolviTro
                     else //修正
                     {
                         iB = int.Parse(lblRowNo.Text);
-                        strB = iB.ToString("");
+                        strB = iB.ToString();
 
                         // An edit looks up the row by code in column 1 instead of using the grid
                         // position. This keeps it correct when the grid is filtered or sorted.
@@ -932,7 +924,7 @@ namespace SolviTro
                         }
                         iB = int.Parse(strB);
                         iB = iB + 1;
-                        strB = iB.ToString("");
+                        strB = iB.ToString();
 
                         lblRowNo2.Text = strB;
 
@@ -941,7 +933,7 @@ namespace SolviTro
                     else //修正
                     {
                         iB = int.Parse(lblRowNo2.Text);
-                        strB = iB.ToString("");
+                        strB = iB.ToString();
 
                         int selectedRow = GetRowNumberByCode(myWorksheet, strB, 1);
                         if (selectedRow != -1)
@@ -981,22 +973,22 @@ namespace SolviTro
 
                 // 登録した行にカーソルを移動
                 DataGridView focusGrid = null;
-                string serch = "";
+                string search = "";
                 // 一致するキーを探す
                 if (tabControl1.SelectedIndex == 0)
                 {
-                    serch = lblRowNo.Text.ToString();
+                    search = lblRowNo.Text;
                     focusGrid = dataGridView1;
                 }
                 else if (tabControl1.SelectedIndex == 1)
                 {
-                    serch = lblRowNo2.Text.ToString();
+                    search = lblRowNo2.Text;
                     focusGrid = dataGridView2;
                 }
                 // This finds the posted row in the reloaded grid by comparing code strings. If no
                 // row matches, the cursor falls back to row 0, which throws if the grid is empty.
                 DataGridViewRow matchingRow = focusGrid.Rows.Cast<DataGridViewRow>().ToList()
-                .Find(row => Convert.ToString(row.Cells[0].Value) == serch);
+                .Find(row => Convert.ToString(row.Cells[0].Value) == search);
                 int num = (matchingRow != null) ? matchingRow.Index : 0;
                 focusGrid.CurrentCell = focusGrid.Rows[num].Cells[0];
             }
@@ -1073,7 +1065,6 @@ namespace SolviTro
             // データテーブルの作成
             DataTable dt;
             int cd = 0;
-            string xmlFilePath = path;
 
             // DataGridView の DataSource を確認し、既存の DataTable を使用する場合と新規作成する場合の分岐
             if (dataGridView1.DataSource != null && dataGridView1.DataSource is DataTable existingTable)
@@ -1113,7 +1104,7 @@ namespace SolviTro
                 // No resolver is set, so external DTDs and entities referenced by the imported
                 // file are not fetched.
                 xmlDoc.XmlResolver = null;
-                xmlDoc.Load(xmlFilePath);
+                xmlDoc.Load(path);
 
                 // "代理者_設計者_工事監理者" ノードを取得
                 XmlNodeList nodeList = xmlDoc.SelectNodes("//代理者_設計者_工事監理者");
@@ -1230,7 +1221,6 @@ namespace SolviTro
             // データテーブルの作成
             DataTable dt;
             int cd = 0;
-            string xmlFilePath = path;
 
             // DataGridView の DataSource を確認し、既存の DataTable を使用する場合と新規作成する場合の分岐
             if (dataGridView2.DataSource != null && dataGridView2.DataSource is DataTable existingTable)
@@ -1265,7 +1255,7 @@ namespace SolviTro
                 // XMLドキュメントをロード
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.XmlResolver = null;
-                xmlDoc.Load(xmlFilePath);
+                xmlDoc.Load(path);
 
                 // "工事施工者"ノードを取得
                 XmlNodeList nodeList = xmlDoc.SelectNodes("//工事施工者");
