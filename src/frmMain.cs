@@ -806,7 +806,7 @@ namespace SolviTro
         /// </summary>
         private void Pdf_Read(string text)
         {
-            text = KTBookUtility.ConvertUpperCaseNumbersToLowercase(text);
+            text = KTBookUtility.ConvertFullWidthDigitsToHalfWidth(text);
             string[] v = KTBookUtility.GetStringsBetween(text, new[] {
                 "第二面", "ﾌﾘｶﾞﾅ", "【ｲ.氏名のﾌﾘｶﾞﾅ】", "【ﾛ.氏名】",
                 "第二面", "氏名", "【ﾛ.氏名】", "【ﾊ.郵便番号】",
@@ -848,11 +848,11 @@ namespace SolviTro
             txtEtcChiki11.Text = etc.Length > 0 ? etc[0] : "";
             txtEtcChiki12.Text = etc.Length > 1 ? etc[1] : "";
             ndLoadMen11.Value = KTBookUtility.ConvertToDecimal(v[10].Replace("m", ""));
-            ndSikiMen.Value = v[11] == "" ? 0 : KTBookUtility.GetSecondParenthesesContentAsDecimal(v[11], 2);
+            ndSikiMen.Value = v[11] == "" ? 0 : KTBookUtility.GetNthParenthesesContentAsDecimal(v[11], 2);
             string[] youto = KTBookUtility.GetStringsInParentheses(v[12]);
             txtYouto1.Text = youto.Length > 0 ? youto[0] : "";
             txtYouto2.Text = youto.Length > 1 ? youto[1] : "";
-            ndSikiMenSum.Value = v[13] == "" ? 0 : KTBookUtility.GetSecondParenthesesContentAsDecimal(v[13], 2);
+            ndSikiMenSum.Value = v[13] == "" ? 0 : KTBookUtility.GetNthParenthesesContentAsDecimal(v[13], 2);
             ndSikiMen_Leave(ndSikiMen, EventArgs.Empty);
             ndKenpei1.Value = KTBookUtility.ConvertToDecimal(v[14].Replace("%", ""));
             ndYouseki1.Value = KTBookUtility.ConvertToDecimal(v[15].Replace("%", ""));

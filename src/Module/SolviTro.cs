@@ -1,4 +1,3 @@
-using SolviTro.Module;
 using SolviTro.Modules;
 using OfficeOpenXml;
 using System;
@@ -150,7 +149,7 @@ namespace SolviTro.Module
         /// <param name="input">カンマ区切りの文字列</param>
         /// <param name="n">1始まりのインデックス</param>
         /// <returns>先頭の文字列と、N番目の文字列を数値に変換したもの、もしくはゼロ</returns>
-        public static (string, decimal) GetNthParenthesesContentAsDecimal(string input, int n)
+        public static (string, decimal) GetNthCommaSeparatedContentAsDecimal(string input, int n)
         {
             if (string.IsNullOrWhiteSpace(input))
             {
@@ -222,7 +221,7 @@ namespace SolviTro.Module
                 return string.Empty;
             }
             // 正規表現を使用して【】で囲まれた部分を削除して返す
-            return System.Text.RegularExpressions.Regex.Replace(text, @"【.*?】", string.Empty);
+            return Regex.Replace(text, @"【.*?】", string.Empty);
         }
 
         /// <summary>
@@ -253,7 +252,7 @@ namespace SolviTro.Module
             }
         }
 
-        public static decimal GetSecondParenthesesContentAsDecimal(string input, int no)
+        public static decimal GetNthParenthesesContentAsDecimal(string input, int no)
         {
             if (string.IsNullOrWhiteSpace(input))
             {
@@ -318,7 +317,7 @@ namespace SolviTro.Module
             return result;
         }
 
-        public static string ConvertUpperCaseNumbersToLowercase(string input)
+        public static string ConvertFullWidthDigitsToHalfWidth(string input)
         {
             return Regex.Replace(input, @"[０-９]", m => ((char)(m.Value[0] - '０' + '0')).ToString());
         }
@@ -407,10 +406,10 @@ namespace SolviTro.Module
                 {
                     ClearNumericUpDown(_child);
                 }
-                if (_child is System.Windows.Forms.NumericUpDown)
+                if (_child is NumericUpDown)
                 {
-                    ((System.Windows.Forms.NumericUpDown)_child).Value = 0;
-                    ((System.Windows.Forms.NumericUpDown)_child).Text = "";
+                    ((NumericUpDown)_child).Value = 0;
+                    ((NumericUpDown)_child).Text = "";
                 }
             }
         }
@@ -539,26 +538,26 @@ namespace SolviTro.Module
         }
         public static string GetHiraKan(string hirakan , bool Dochi)
         {
-            MyUtility.IFELanguage ifeLanguage = null;
-            var converted = 0;
+            IFELanguage ifeLanguage = null;
+            var hResult = 0;
             var strResult = ""; //return する文字列
 
             try
             {
-                ifeLanguage = Interaction.CreateObject("MSIME.Japan") as MyUtility.IFELanguage;
+                ifeLanguage = Interaction.CreateObject("MSIME.Japan") as IFELanguage;
 
                 if (Dochi)
                 {
                     // 読みを変換する場合
-                    converted = ifeLanguage.Open();
-                    if (converted != 0)
+                    hResult = ifeLanguage.Open();
+                    if (hResult != 0)
                     {
-                        throw Marshal.GetExceptionForHR(converted);
+                        throw Marshal.GetExceptionForHR(hResult);
                     }
-                    converted = ifeLanguage.GetPhonetic(hirakan, 1, -1, out var outString);
-                    if (converted != 0)
+                    hResult = ifeLanguage.GetPhonetic(hirakan, 1, -1, out var outString);
+                    if (hResult != 0)
                     {
-                        throw Marshal.GetExceptionForHR(converted);
+                        throw Marshal.GetExceptionForHR(hResult);
                     }
                     ifeLanguage.Close();
                     strResult = Strings.StrConv(Strings.StrConv(outString, VbStrConv.Katakana), VbStrConv.Narrow);
@@ -567,15 +566,15 @@ namespace SolviTro.Module
                 {
                     //漢字を変換する場合
                     // IMEの変換オブジェクトの変換.こちらは漢字変換
-                    converted = ifeLanguage.Open();
-                    if (converted != 0)
+                    hResult = ifeLanguage.Open();
+                    if (hResult != 0)
                     {
-                        throw Marshal.GetExceptionForHR(converted);
+                        throw Marshal.GetExceptionForHR(hResult);
                     }
-                    converted = ifeLanguage.GetConversion(hirakan, 1, -1, out var outString2);
-                    if (converted != 0)
+                    hResult = ifeLanguage.GetConversion(hirakan, 1, -1, out var outString2);
+                    if (hResult != 0)
                     {
-                        throw Marshal.GetExceptionForHR(converted);
+                        throw Marshal.GetExceptionForHR(hResult);
                     }
 
                     // 変換を終了.
