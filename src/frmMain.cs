@@ -540,18 +540,26 @@ namespace SolviTro
         }
 
         /// <summary>
+        /// Excel で開かれていなければ業務台帳を書き出す。書き出さなければ false
+        /// </summary>
+        private bool Ledger_Save(string path)
+        {
+            if (KtClass.findApp(Path.GetFileName(path)) == true)
+            {
+                MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
+                return false;
+            }
+            Ledger_Write(path);
+            return true;
+        }
+
+        /// <summary>
         /// 新しい業務台帳を業務台帳フォルダに「件名.xlsx」で保存する。保存したファイル、保存しなければ ""
         /// </summary>
         private string NewLedger_Save(string name)
         {
             string path = Path.Combine(lblTargetGMDFolder.Text, name + ".xlsx");
-            if (KtClass.findApp(Path.GetFileName(path)) == true)
-            {
-                MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
-                return "";
-            }
-            Ledger_Write(path);
-            return path;
+            return Ledger_Save(path) ? path : "";
         }
 
         private void btnNew_Click(object sender, EventArgs e)
@@ -600,22 +608,18 @@ namespace SolviTro
                     }
                     path = sfd.FileName;
                 }
-                if (KtClass.findApp(Path.GetFileName(path)) == true)
+                if (!Ledger_Save(path))
                 {
-                    MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
                     return;
                 }
-                Ledger_Write(path);
             }
             else if (_excelFileName != "")
             {
                 path = _excelFileName;
-                if (KtClass.findApp(Path.GetFileName(path)) == true)
+                if (!Ledger_Save(path))
                 {
-                    MessageBox.Show(path + Environment.NewLine + " は起動中です。" + Environment.NewLine + Environment.NewLine + "保存できません！ 終了して下さい。", "注意");
                     return;
                 }
-                Ledger_Write(path);
             }
             else
             {
