@@ -15,6 +15,12 @@ namespace SolviTro
         private string _customFormat = "";
         private DateTimePickerFormat _format = DateTimePickerFormat.Long;
 
+        public NullableDateTimePicker()
+        {
+            // 暦で前と同じ日を選んでも ValueChanged は起きないので、未入力の時は暦を開いた所で未入力を終える
+            DropDown += (sender, e) => { if (_isNull) Value = base.Value; };
+        }
+
         /// <summary>
         /// 日付未入力の間に表示する文字
         /// </summary>

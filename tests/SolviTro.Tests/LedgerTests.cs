@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,6 +62,15 @@ namespace SolviTro.Tests
                     Ui.Click(main, "btnClear_Click", "btnClear");
                     Assert.Equal("", Ui.Get<TextBox>(main, "txtKenmei").Text);
                     Assert.True(File.Exists(file));
+
+                    // The same day picked again: F4 opens the calendar on it, and a click on the selected day only closes it.
+                    var picker = Ui.Get<NullableDateTimePicker>(main, "dtUketuiDay");
+                    Assert.Null(picker.Value);
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { new KeyEventArgs(Keys.F4) });
+                    var calendar = Ui.Get<MonthCalendar>(picker, "month_calendar");
+                    typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { new DateRangeEventArgs(calendar.SelectionStart, calendar.SelectionEnd) });
+                    Assert.Equal(new DateTime(2024, 4, 1), picker.Value);
+                    Assert.Equal("2024/04/01", picker.Text);
                 }
             });
         }
